@@ -1,0 +1,1512 @@
+using System;
+using scala.collection;
+namespace scala.collection
+{
+	public partial interface SeqViewLike : scala.collection.SeqLike, scala.collection.Seq, scala.collection.IterableView, scala.ScalaObject, scala.collection.IterableViewLike
+	{
+		public sealed partial class un : scala.collection.SeqViewLike.FlatMapped
+		{
+			public int size()
+			{
+				return scala.collection.SeqLikeClass.size(this);
+			}
+
+			public scala.Function1 __nc8c69ad60b7a34077d5b52e2(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized1(this, g);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newZippedAll(scala.collection.Iterable that, object _thisElem, object _thatElem)
+			{
+				return ((scala.collection.SeqViewLike)this).newZippedAll(that, _thisElem, _thatElem);
+			}
+
+			public double __n789df7b34ccca8c7b1bce7b5(double v1)
+			{
+				return scala.Function1Class.applyDoubleToDouble(this, v1);
+			}
+
+			public scala.collection.Iterator sliding(int size, int step)
+			{
+				return scala.collection.IterableViewLikeClass.sliding(this, size, step);
+			}
+		}
+
+		[scala.runtime.SymtabAttribute]
+		public sealed class us : scala.collection.SeqViewLike.Filtered
+		{
+			private scala.Function1 predicate;
+			private scala.collection.SeqViewLike outerView;
+			private int[] indexCache;
+			private object underlyingCache;
+			protected internal int initFlags;
+			public scala.collection.TraversableView take(int n)
+			{
+				return scala.collection.TraversableViewLikeClass.take(this, n);
+			}
+
+			public scala.collection.Seq thisSeq()
+			{
+				return scala.collection.TraversableViewLikeClass.thisSeq(this);
+			}
+
+			public object tail()
+			{
+				return scala.collection.TraversableLikeClass.tail(this);
+			}
+
+			public object reverse()
+			{
+				return ((scala.collection.SeqViewLike)this).reverse();
+			}
+
+			public object drop(int n)
+			{
+				return ((scala.collection.TraversableViewLike)this).drop(n);
+			}
+
+			public scala.collection.TraversableView drop(int n)
+			{
+				return scala.collection.TraversableViewLikeClass.drop(this, n);
+			}
+
+			public bool contains(object elem)
+			{
+				return scala.collection.SeqLikeClass.contains(this, elem);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newTakenWhile(scala.Function1 p)
+			{
+				return ((scala.collection.SeqViewLike)this).newTakenWhile(p);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newAppended(scala.collection.Traversable that)
+			{
+				return scala.collection.SeqViewLikeClass.newAppended(this, that);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newForced(scala.Function0 xs)
+			{
+				return ((scala.collection.SeqViewLike)this).newForced(xs);
+			}
+
+			public scala.Function1 __n04c479f68bcd71b3d0b5ec58(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized2(this, g);
+			}
+
+			public scala.Function1 __nb266df7aebf926cdd3013db9(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized3(this, g);
+			}
+
+			public void copyToArray(object xs)
+			{
+				scala.collection.TraversableOnceClass.copyToArray((scala.collection.TraversableOnce)this, xs);
+			}
+
+			public int lastIndexWhere(scala.Function1 p)
+			{
+				return scala.collection.SeqLikeClass.lastIndexWhere((scala.collection.SeqLike)this, p);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newSliced(int _from, int _until)
+			{
+				return ((scala.collection.SeqViewLike)this).newSliced(_from, _until);
+			}
+
+			public void copyToBuffer(scala.collection.mutable.Buffer dest)
+			{
+				scala.collection.TraversableOnceClass.copyToBuffer(this, dest);
+			}
+
+			public scala.Function1 andThen(scala.Function1 g)
+			{
+				return ((scala.PartialFunction)this).andThen(g);
+			}
+
+			public scala.collection.Iterator reversedElements()
+			{
+				return scala.collection.SeqLikeClass.reversedElements(this);
+			}
+
+			public object sortBy(scala.Function1 f, scala.math.Ordering ord)
+			{
+				return scala.collection.SeqLikeClass.sortBy(this, f, ord);
+			}
+
+			public scala.Function1 __nf2b7e2c6efa802723c32baa4(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized4(this, g);
+			}
+
+			public scala.collection.TraversableView view(int from, int until)
+			{
+				return ((scala.collection.SeqLike)this).view(from, until);
+			}
+
+			public bool nonEmpty()
+			{
+				return scala.collection.TraversableOnceClass.nonEmpty(this);
+			}
+
+			public scala.collection.immutable.List reversed()
+			{
+				return scala.collection.TraversableOnceClass.reversed(this);
+			}
+
+			public object toArray(scala.reflect.ClassManifest a)
+			{
+				return scala.collection.TraversableOnceClass.toArray(this, a);
+			}
+
+			public scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
+			{
+				return this.outerView;
+			}
+
+			public bool containsSlice(scala.collection.Seq that)
+			{
+				return scala.collection.SeqLikeClass.containsSlice(this, that);
+			}
+
+			public scala.collection.SeqView reverse()
+			{
+				return scala.collection.SeqViewLikeClass.reverse(this);
+			}
+
+			public object __n292ef0feb7bcbe716e093116(scala.collection.TraversableOnce xs, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.TraversableViewLikeClass.concat(this, xs, bf);
+			}
+
+			public int indexOfSlice(scala.collection.Seq that, int from)
+			{
+				return scala.collection.SeqLikeClass.indexOfSlice((scala.collection.SeqLike)this, that, from);
+			}
+
+			public scala.Option reduceLeftOption(scala.Function2 op)
+			{
+				return scala.collection.TraversableOnceClass.reduceLeftOption(this, op);
+			}
+
+			public void __nfa3bde34619d97b1d14d218f(double v1)
+			{
+				scala.Function1Class.applyDoubleToUnit(this, v1);
+			}
+
+			public object map(scala.Function1 f, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.TraversableViewLikeClass.map(this, f, bf);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newMapped(scala.Function1 f)
+			{
+				return scala.collection.SeqViewLikeClass.newMapped(this, f);
+			}
+
+			public scala.collection.TraversableView slice(int from, int until)
+			{
+				return scala.collection.TraversableViewLikeClass.slice(this, from, until);
+			}
+
+			public scala.Option find(scala.Function1 p)
+			{
+				return scala.collection.IterableLikeClass.find(this, p);
+			}
+
+			public object sorted(scala.math.Ordering ord)
+			{
+				return ((scala.collection.SeqViewLike)this).sorted(ord);
+			}
+
+			public object reverseMap(scala.Function1 f, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.SeqViewLikeClass.reverseMap(this, f, bf);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newTakenWhile(scala.Function1 p)
+			{
+				return scala.collection.SeqViewLikeClass.newTakenWhile(this, p);
+			}
+
+			public bool equalsWith(scala.collection.Seq that, scala.Function2 f)
+			{
+				return scala.collection.SeqLikeClass.equalsWith(this, that, f);
+			}
+
+			public scala.Function1 __n18b040c2e9cc452c35cee899(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized5(this, g);
+			}
+
+			public int lastIndexOfSlice(scala.collection.Seq that, int end)
+			{
+				return scala.collection.SeqLikeClass.lastIndexOfSlice((scala.collection.SeqLike)this, that, end);
+			}
+
+			public object takeWhile(scala.Function1 p)
+			{
+				return ((scala.collection.TraversableViewLike)this).takeWhile(p);
+			}
+
+			public object scanRight(object z, scala.Function2 op, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.TraversableViewLikeClass.scanRight(this, z, op, bf);
+			}
+
+			public object diff(scala.collection.Seq that)
+			{
+				return ((scala.collection.SeqViewLike)this).diff(that);
+			}
+
+			public scala.collection.TraversableViewLike.Transformed newDroppedWhile(scala.Function1 p)
+			{
+				return ((scala.collection.SeqViewLike)this).newDroppedWhile(p);
+			}
+
+			public scala.collection.IterableViewLike __n956a55b03ed94f319f6a3f44()
+			{
+				return this.outerView;
+			}
+
+			public int indexWhere(scala.Function1 p)
+			{
+				return scala.collection.SeqLikeClass.indexWhere((scala.collection.SeqLike)this, p);
+			}
+
+			public object head()
+			{
+				return scala.collection.IterableLikeClass.head(this);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newPrepended(object elem)
+			{
+				return scala.collection.SeqViewLikeClass.newPrepended(this, elem);
+			}
+
+			public scala.collection.SeqView sorted(scala.math.Ordering ord)
+			{
+				return scala.collection.SeqViewLikeClass.sorted(this, ord);
+			}
+
+			public override string ToString()
+			{
+				return scala.collection.TraversableViewLike.TransformedClass.toString(this);
+			}
+
+			public scala.collection.IterableView view()
+			{
+				return ((scala.collection.SeqLike)this).view();
+			}
+
+			public scala.collection.mutable.Builder genericBuilder()
+			{
+				return scala.collection.generic.GenericTraversableTemplateClass.genericBuilder(this);
+			}
+
+			public scala.collection.Traversable toCollection(object repr)
+			{
+				return ((scala.collection.SeqLike)this).toCollection(repr);
+			}
+
+			public int __n720f5200538d897fdf605b54(long v1)
+			{
+				return scala.Function1Class.applyLongToInt(this, v1);
+			}
+
+			public double __nc302750ee71b112b9be7ff1d(long v1)
+			{
+				return scala.Function1Class.applyLongToDouble(this, v1);
+			}
+
+			public int __nd8c9ea3be0153456303f6547(int v1)
+			{
+				return scala.Function1Class.applyIntToInt(this, v1);
+			}
+
+			public object first()
+			{
+				return scala.collection.IterableLikeClass.first(this);
+			}
+
+			public scala.collection.Seq toCollection(object repr)
+			{
+				return scala.collection.SeqLikeClass.toCollection(this, repr);
+			}
+
+			public scala.collection.immutable.Set toSet()
+			{
+				return scala.collection.TraversableOnceClass.toSet(this);
+			}
+
+			public int[] index()
+			{
+				if ((this.initFlags & 1) == 0)
+				{
+					lock (this)
+					{
+						if ((this.initFlags & 1) == 0)
+						{
+							this.indexCache = scala.collection.SeqViewLike.FilteredClass.index(this);
+							this.initFlags |= 1;
+						}
+					}
+				}
+				return this.indexCache;
+			}
+
+			public object intersect(scala.collection.Seq that)
+			{
+				return ((scala.collection.SeqViewLike)this).intersect(that);
+			}
+
+			public scala.Option lastOption()
+			{
+				return scala.collection.TraversableLikeClass.lastOption(this);
+			}
+
+			public scala.collection.TraversableViewLike.Transformed newFiltered(scala.Function1 p)
+			{
+				return ((scala.collection.SeqViewLike)this).newFiltered(p);
+			}
+
+			public scala.collection.mutable.StringBuilder addString(scala.collection.mutable.StringBuilder b, string sep)
+			{
+				return scala.collection.TraversableOnceClass.addString((scala.collection.TraversableOnce)this, b, sep);
+			}
+
+			public scala.collection.Iterable toIterable()
+			{
+				return scala.collection.IterableLikeClass.toIterable(this);
+			}
+
+			public void @foreach(scala.Function1 f)
+			{
+				scala.collection.TraversableViewLike.FilteredClass.@foreach(this, f);
+			}
+
+			public scala.collection.SeqViewLike __n739eab0f3cc71b4c4ff1c7db()
+			{
+				return this.outerView;
+			}
+
+			public scala.Function1 __n1685126eac391c7e24398181(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized6(this, g);
+			}
+
+			public bool sameElements(scala.collection.Iterable that)
+			{
+				return scala.collection.IterableLikeClass.sameElements(this, that);
+			}
+
+			public string mkString(string sep)
+			{
+				return scala.collection.TraversableOnceClass.mkString((scala.collection.TraversableOnce)this, sep);
+			}
+
+			public bool isDefinedAt(int idx)
+			{
+				return scala.collection.SeqLikeClass.isDefinedAt(this, idx);
+			}
+
+			public object zipAll(scala.collection.Iterable that, object thisElem, object thatElem, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.IterableViewLikeClass.zipAll(this, that, thisElem, thatElem, bf);
+			}
+
+			public long __nc9a785020a9bb1d03ca76aa5(int v1)
+			{
+				return scala.Function1Class.applyIntToLong(this, v1);
+			}
+
+			public void __n24f32eb4873f4e01c315570e(long v1)
+			{
+				scala.Function1Class.applyLongToUnit(this, v1);
+			}
+
+			public scala.Function1 __n4964cd8302df191af6c3bb4d(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized7(this, g);
+			}
+
+			public object __n2fde871cba49c75484322257(object z, scala.Function2 op)
+			{
+				return scala.collection.TraversableOnceClass.symbolicFold1(this, z, op);
+			}
+
+			public object product(scala.math.Numeric num)
+			{
+				return scala.collection.TraversableOnceClass.product(this, num);
+			}
+
+			public object scanLeft(object z, scala.Function2 op, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.TraversableViewLikeClass.scanLeft(this, z, op, bf);
+			}
+
+			public void __nf640b9bcacc481d7dd411358(int v1)
+			{
+				scala.Function1Class.applyIntToUnit(this, v1);
+			}
+
+			public scala.collection.TraversableViewLike.Transformed newAppended(scala.collection.Traversable that)
+			{
+				return ((scala.collection.SeqViewLike)this).newAppended(that);
+			}
+
+			public scala.PartialFunction orElse(scala.PartialFunction that)
+			{
+				return scala.PartialFunctionClass.orElse(this, that);
+			}
+
+			public object sum(scala.math.Numeric num)
+			{
+				return scala.collection.TraversableOnceClass.sum(this, num);
+			}
+
+			public scala.collection.Iterator grouped(int size)
+			{
+				return scala.collection.IterableViewLikeClass.grouped(this, size);
+			}
+
+			public scala.Function1 __n9a000eb5b0d93f7d95d9f022(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized8(this, g);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newAppended(scala.collection.Traversable that)
+			{
+				return ((scala.collection.SeqViewLike)this).newAppended(that);
+			}
+
+			public object sortWith(scala.Function2 lt)
+			{
+				return scala.collection.SeqLikeClass.sortWith(this, lt);
+			}
+
+			public object apply(object v1)
+			{
+				return ((scala.collection.SeqViewLike.Filtered)this).apply(System.Convert.ToInt32(v1));
+			}
+
+			public scala.collection.IterableViewLike.Transformed newMapped(scala.Function1 f)
+			{
+				return ((scala.collection.SeqViewLike)this).newMapped(f);
+			}
+
+			public override int GetHashCode()
+			{
+				return scala.collection.SeqLikeClass.hashCode(this);
+			}
+
+			public object underlying()
+			{
+				if ((this.initFlags & 4) == 0)
+				{
+					lock (this)
+					{
+						if ((this.initFlags & 4) == 0)
+						{
+							this.underlyingCache = scala.collection.TraversableViewLike.TransformedClass.underlying(this);
+							this.initFlags |= 4;
+						}
+					}
+				}
+				return this.underlyingCache;
+			}
+
+			public scala.collection.IterableViewLike.Transformed newDroppedWhile(scala.Function1 p)
+			{
+				return ((scala.collection.SeqViewLike)this).newDroppedWhile(p);
+			}
+
+			public scala.collection.SeqView view(int from, int until)
+			{
+				return scala.collection.SeqLikeClass.view((scala.collection.SeqLike)this, from, until);
+			}
+
+			public scala.collection.Traversable flatten(scala.Function1 asTraversable)
+			{
+				return scala.collection.generic.GenericTraversableTemplateClass.flatten(this, asTraversable);
+			}
+
+			public int indexWhere(scala.Function1 p, int from)
+			{
+				return scala.collection.SeqLikeClass.indexWhere((scala.collection.SeqLike)this, p, from);
+			}
+
+			public scala.collection.TraversableView view()
+			{
+				return ((scala.collection.SeqLike)this).view();
+			}
+
+			public scala.collection.immutable.Stream toStream()
+			{
+				return scala.collection.IterableLikeClass.toStream(this);
+			}
+
+			public object updated(int index, object elem, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.SeqViewLikeClass.updated(this, index, elem, bf);
+			}
+
+			public bool canEqual(object that)
+			{
+				return scala.collection.IterableLikeClass.canEqual(this, that);
+			}
+
+			public bool isEmpty()
+			{
+				return scala.collection.IterableLikeClass.isEmpty(this);
+			}
+
+			public scala.collection.Seq thisCollection()
+			{
+				return scala.collection.SeqLikeClass.thisCollection(this);
+			}
+
+			public scala.collection.TraversableView init()
+			{
+				return scala.collection.TraversableViewLikeClass.init(this);
+			}
+
+			public bool startsWith(scala.collection.Seq that, int offset)
+			{
+				return scala.collection.SeqLikeClass.startsWith((scala.collection.SeqLike)this, that, offset);
+			}
+
+			public scala.Function1 __n26bd2ba58fab00b4d2c83a5b(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized9(this, g);
+			}
+
+			public int lastIndexOf(object elem, int end)
+			{
+				return scala.collection.SeqLikeClass.lastIndexOf((scala.collection.SeqLike)this, elem, end);
+			}
+
+			public int indexOf(object elem)
+			{
+				return scala.collection.SeqLikeClass.indexOf((scala.collection.SeqLike)this, elem);
+			}
+
+			public int indexOfSlice(scala.collection.Seq that)
+			{
+				return scala.collection.SeqLikeClass.indexOfSlice((scala.collection.SeqLike)this, that);
+			}
+
+			public object zipWithIndex(scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.IterableViewLikeClass.zipWithIndex(this, bf);
+			}
+
+			public scala.Function1 __n05a63e578eb4612303dcc9bc(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized10(this, g);
+			}
+
+			public bool corresponds(scala.collection.Seq that, scala.Function2 p)
+			{
+				return scala.collection.SeqLikeClass.corresponds(this, that, p);
+			}
+
+			public bool startsWith(scala.collection.Seq that)
+			{
+				return scala.collection.SeqLikeClass.startsWith((scala.collection.SeqLike)this, that);
+			}
+
+			public bool __n25be03761d56407385ae0dc8(double v1)
+			{
+				return scala.Function1Class.applyDoubleToBoolean(this, v1);
+			}
+
+			public scala.Function1 __nf6a5e9d60d960f0ca064d412(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized11(this, g);
+			}
+
+			public object takeRight(int n)
+			{
+				return scala.collection.IterableLikeClass.takeRight(this, n);
+			}
+
+			public scala.collection.TraversableViewLike.Transformed newForced(scala.Function0 xs)
+			{
+				return ((scala.collection.SeqViewLike)this).newForced(xs);
+			}
+
+			public scala.Function1 __n5b95b3074ad35af63eeb2828(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized12(this, g);
+			}
+
+			public scala.collection.Iterator iterator()
+			{
+				return scala.collection.IterableViewLike.FilteredClass.iterator(this);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newZippedAll(scala.collection.Iterable that, object _thisElem, object _thatElem)
+			{
+				return scala.collection.SeqViewLikeClass.newZippedAll(this, that, _thisElem, _thatElem);
+			}
+
+			public scala.collection.Iterable toCollection(object repr)
+			{
+				return ((scala.collection.SeqLike)this).toCollection(repr);
+			}
+
+			public int findIndexOf(scala.Function1 p)
+			{
+				return scala.collection.SeqLikeClass.findIndexOf(this, p);
+			}
+
+			public object max(scala.math.Ordering cmp)
+			{
+				return scala.collection.TraversableOnceClass.max(this, cmp);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newZipped(scala.collection.Iterable that)
+			{
+				return ((scala.collection.SeqViewLike)this).newZipped(that);
+			}
+
+			public object reduceRight(scala.Function2 op)
+			{
+				return scala.collection.IterableLikeClass.reduceRight(this, op);
+			}
+
+			public scala.collection.SeqView diff(scala.collection.Seq that)
+			{
+				return scala.collection.SeqViewLikeClass.diff(this, that);
+			}
+
+			public scala.Tuple2 span(scala.Function1 p)
+			{
+				return scala.collection.TraversableViewLikeClass.span(this, p);
+			}
+
+			public scala.collection.SeqView view()
+			{
+				return scala.collection.SeqLikeClass.view((scala.collection.SeqLike)this);
+			}
+
+			public string stringPrefix()
+			{
+				return scala.collection.TraversableViewLike.FilteredClass.stringPrefix(this);
+			}
+
+			public object patch(int from, scala.collection.Seq patch, int replaced, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.SeqViewLikeClass.patch(this, from, patch, replaced, bf);
+			}
+
+			public scala.Function1 __ndd053629b6994e20d3b4fe5c(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized13(this, g);
+			}
+
+			public object filter(scala.Function1 p)
+			{
+				return ((scala.collection.TraversableViewLike)this).filter(p);
+			}
+
+			public scala.collection.IterableView view(int from, int until)
+			{
+				return ((scala.collection.SeqLike)this).view(from, until);
+			}
+
+			public scala.Function1 __nc1384c0e604ec08ae82748c2(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized14(this, g);
+			}
+
+			public scala.Function1 __nc199903cd7ab0dcabae58ef7(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized15(this, g);
+			}
+
+			public int findLastIndexOf(scala.Function1 p)
+			{
+				return scala.collection.SeqLikeClass.findLastIndexOf(this, p);
+			}
+
+			public object __nff21525e9592127a0895fdc0(object elem, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.SeqViewLikeClass.elementOperator1(this, elem, bf);
+			}
+
+			public object apply(int idx)
+			{
+				return scala.collection.SeqViewLike.FilteredClass.apply(this, idx);
+			}
+
+			public scala.collection.TraversableLike.WithFilter withFilter(scala.Function1 p)
+			{
+				return scala.collection.TraversableLikeClass.withFilter(this, p);
+			}
+
+			public scala.Function1 __n25f55488ec5d838d69450cd6(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized16(this, g);
+			}
+
+			public scala.Function1 __n085841925d637aba22c65573(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized17(this, g);
+			}
+
+			public scala.collection.Iterator elements()
+			{
+				return scala.collection.IterableLikeClass.elements(this);
+			}
+
+			public scala.collection.mutable.StringBuilder addString(scala.collection.mutable.StringBuilder b)
+			{
+				return scala.collection.TraversableOnceClass.addString((scala.collection.TraversableOnce)this, b);
+			}
+
+			public object distinct()
+			{
+				return scala.collection.SeqLikeClass.distinct(this);
+			}
+
+			public scala.Function1 __ne330edee1dd42a7f46951e8c(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized18(this, g);
+			}
+
+			public object force(scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.TraversableViewLikeClass.force(this, bf);
+			}
+
+			public scala.collection.mutable.IndexedSeq toIndexedSeq()
+			{
+				return scala.collection.TraversableOnceClass.toIndexedSeq(this);
+			}
+
+			public scala.Function1 __n8c71fd3dbfbb4d06c13897d4(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized19(this, g);
+			}
+
+			public double __n64e87a3bca82d1cc1364ef9e(int v1)
+			{
+				return scala.Function1Class.applyIntToDouble(this, v1);
+			}
+
+			public scala.Function1 __n9af51d61006ba4783038c182(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized20(this, g);
+			}
+
+			public object foldLeft(object z, scala.Function2 op)
+			{
+				return scala.collection.TraversableOnceClass.foldLeft(this, z, op);
+			}
+
+			public long __n15c804c026e21aaf3eef4dd7(double v1)
+			{
+				return scala.Function1Class.applyDoubleToLong(this, v1);
+			}
+
+			public override bool Equals(object that)
+			{
+				return scala.collection.SeqLikeClass.equals(this, that);
+			}
+
+			public scala.collection.immutable.Map toMap(scala.Predef._conforms ev)
+			{
+				return scala.collection.TraversableOnceClass.toMap(this, ev);
+			}
+
+			public scala.collection.mutable.StringBuilder addString(scala.collection.mutable.StringBuilder b, string start, string sep, string end)
+			{
+				return scala.collection.TraversableOnceClass.addString((scala.collection.TraversableOnce)this, b, start, sep, end);
+			}
+
+			public int segmentLength(scala.Function1 p, int from)
+			{
+				return scala.collection.SeqLikeClass.segmentLength(this, p, from);
+			}
+
+			public scala.Function1 __n7e1b1c532e9b935b7028ce0e(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized21(this, g);
+			}
+
+			public scala.Function1 compose(scala.Function1 g)
+			{
+				return scala.Function1Class.compose(this, g);
+			}
+
+			public scala.collection.TraversableViewLike.Transformed newFlatMapped(scala.Function1 f)
+			{
+				return ((scala.collection.SeqViewLike)this).newFlatMapped(f);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newPatched(int _from, scala.collection.Seq _patch, int _replaced)
+			{
+				return scala.collection.SeqViewLikeClass.newPatched(this, _from, _patch, _replaced);
+			}
+
+			public scala.collection.TraversableView filter(scala.Function1 p)
+			{
+				return scala.collection.TraversableViewLikeClass.filter(this, p);
+			}
+
+			public scala.Function1 __n6112203b6fae4926baa76d44(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized22(this, g);
+			}
+
+			public scala.collection.immutable.List toList()
+			{
+				return scala.collection.TraversableOnceClass.toList(this);
+			}
+
+			public object union(scala.collection.Seq that, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.SeqViewLikeClass.union(this, that, bf);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newForced(scala.Function0 xs)
+			{
+				return scala.collection.SeqViewLikeClass.newForced(this, xs);
+			}
+
+			public scala.collection.TraversableViewLike __n7195070751b6dee2981011f6()
+			{
+				return this.outerView;
+			}
+
+			public int lastIndexOf(object elem)
+			{
+				return scala.collection.SeqLikeClass.lastIndexOf((scala.collection.SeqLike)this, elem);
+			}
+
+			public scala.collection.Iterator reverseIterator()
+			{
+				return scala.collection.SeqLikeClass.reverseIterator(this);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newDroppedWhile(scala.Function1 p)
+			{
+				return scala.collection.SeqViewLikeClass.newDroppedWhile(this, p);
+			}
+
+			public scala.collection.Seq toSeq()
+			{
+				return scala.collection.SeqLikeClass.toSeq(this);
+			}
+
+			public us(scala.collection.SeqViewLike a, scala.Function1 b)
+			{
+				if (a == null)
+				{
+					throw new System.NullReferenceException();
+				}
+				this.outerView = a;
+				scala.Function1Class.traitInit(this);
+				scala.PartialFunctionClass.traitInit(this);
+				scala.collection.TraversableOnceClass.traitInit(this);
+				scala.collection.TraversableLikeClass.traitInit(this);
+				scala.collection.generic.GenericTraversableTemplateClass.traitInit(this);
+				scala.collection.TraversableClass.traitInit(this);
+				scala.collection.IterableLikeClass.traitInit(this);
+				scala.collection.IterableClass.traitInit(this);
+				scala.collection.SeqLikeClass.traitInit(this);
+				scala.collection.SeqClass.traitInit(this);
+				scala.collection.TraversableViewLikeClass.traitInit(this);
+				scala.collection.IterableViewLikeClass.traitInit(this);
+				scala.collection.SeqViewLikeClass.traitInit(this);
+				scala.collection.TraversableViewLike.TransformedClass.traitInit(this);
+				scala.collection.TraversableViewLike.FilteredClass.traitInit(this);
+				scala.collection.IterableViewLike.FilteredClass.traitInit(this);
+				scala.collection.SeqViewLike.FilteredClass.traitInit(this);
+				this.predicate = b;
+			}
+
+			public object min(scala.math.Ordering cmp)
+			{
+				return scala.collection.TraversableOnceClass.min(this, cmp);
+			}
+
+			public void copyToArray(object xs, int start, int len)
+			{
+				scala.collection.IterableLikeClass.copyToArray(this, xs, start, len);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newReversed()
+			{
+				return scala.collection.SeqViewLikeClass.newReversed(this);
+			}
+
+			public object flatMap(scala.Function1 f, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.TraversableViewLikeClass.flatMap(this, f, bf);
+			}
+
+			public object dropWhile(scala.Function1 p)
+			{
+				return ((scala.collection.TraversableViewLike)this).dropWhile(p);
+			}
+
+			public bool isDefinedAt(object x)
+			{
+				return ((scala.collection.SeqLike)this).isDefinedAt(System.Convert.ToInt32(x));
+			}
+
+			public scala.collection.Traversable toTraversable()
+			{
+				return scala.collection.TraversableLikeClass.toTraversable(this);
+			}
+
+			public scala.Function1 __n4b2c4340bde45b777fe322c1(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized23(this, g);
+			}
+
+			public object slice(int from, int until)
+			{
+				return ((scala.collection.TraversableViewLike)this).slice(from, until);
+			}
+
+			public scala.Function1 __n79df306a34e5c41904576311(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized24(this, g);
+			}
+
+			public scala.collection.Traversable thisCollection()
+			{
+				return ((scala.collection.SeqLike)this).thisCollection();
+			}
+
+			public int length()
+			{
+				return scala.collection.SeqViewLike.FilteredClass.length(this);
+			}
+
+			public int lastIndexWhere(scala.Function1 p, int end)
+			{
+				return scala.collection.SeqLikeClass.lastIndexWhere((scala.collection.SeqLike)this, p, end);
+			}
+
+			public scala.collection.TraversableView dropWhile(scala.Function1 p)
+			{
+				return scala.collection.TraversableViewLikeClass.dropWhile(this, p);
+			}
+
+			public scala.Function1 pred()
+			{
+				return this.predicate;
+			}
+
+			public scala.collection.Iterator sliding(int size)
+			{
+				return scala.collection.IterableLikeClass.sliding((scala.collection.IterableLike)this, size);
+			}
+
+			public scala.Function1 __n4f61cac262ccfb16f00eb44c(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized25(this, g);
+			}
+
+			public scala.collection.TraversableView takeWhile(scala.Function1 p)
+			{
+				return scala.collection.TraversableViewLikeClass.takeWhile(this, p);
+			}
+
+			public bool forall(scala.Function1 p)
+			{
+				return scala.collection.IterableLikeClass.forall(this, p);
+			}
+
+			public scala.Option headOption()
+			{
+				return scala.collection.TraversableLikeClass.headOption(this);
+			}
+
+			public object take(int n)
+			{
+				return ((scala.collection.TraversableViewLike)this).take(n);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newFlatMapped(scala.Function1 f)
+			{
+				return ((scala.collection.SeqViewLike)this).newFlatMapped(f);
+			}
+
+			public scala.collection.TraversableViewLike.Transformed newMapped(scala.Function1 f)
+			{
+				return ((scala.collection.SeqViewLike)this).newMapped(f);
+			}
+
+			public int indexOf(object elem, int from)
+			{
+				return scala.collection.SeqLikeClass.indexOf((scala.collection.SeqLike)this, elem, from);
+			}
+
+			public object foldRight(object z, scala.Function2 op)
+			{
+				return scala.collection.IterableLikeClass.foldRight(this, z, op);
+			}
+
+			public scala.collection.Map groupBy(scala.Function1 f)
+			{
+				return scala.collection.TraversableViewLikeClass.groupBy(this, f);
+			}
+
+			public scala.collection.IterableView projection()
+			{
+				return ((scala.collection.SeqLike)this).projection();
+			}
+
+			public scala.collection.immutable.Range indices()
+			{
+				return scala.collection.SeqLikeClass.indices(this);
+			}
+
+			public scala.collection.TraversableViewLike.Transformed newTakenWhile(scala.Function1 p)
+			{
+				return ((scala.collection.SeqViewLike)this).newTakenWhile(p);
+			}
+
+			public object dropRight(int n)
+			{
+				return scala.collection.IterableLikeClass.dropRight(this, n);
+			}
+
+			public scala.Function1 __n4de406fb007881a514ef2475(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized26(this, g);
+			}
+
+			public void copyToArray(object xs, int start)
+			{
+				scala.collection.TraversableOnceClass.copyToArray((scala.collection.TraversableOnce)this, xs, start);
+			}
+
+			public scala.Option firstOption()
+			{
+				return scala.collection.IterableLikeClass.firstOption(this);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newSliced(int _from, int _until)
+			{
+				return scala.collection.SeqViewLikeClass.newSliced(this, _from, _until);
+			}
+
+			public scala.collection.Iterator toIterator()
+			{
+				return scala.collection.TraversableLikeClass.toIterator(this);
+			}
+
+			public string mkString()
+			{
+				return scala.collection.TraversableOnceClass.mkString((scala.collection.TraversableOnce)this);
+			}
+
+			public int __n723a8db6eaeea47f355e411f(double v1)
+			{
+				return scala.Function1Class.applyDoubleToInt(this, v1);
+			}
+
+			public object repr()
+			{
+				return scala.collection.TraversableLikeClass.repr(this);
+			}
+
+			public scala.Function1 __nc2ac5d48c4368e9a488935d4(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized27(this, g);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newZipped(scala.collection.Iterable that)
+			{
+				return scala.collection.SeqViewLikeClass.newZipped(this, that);
+			}
+
+			public scala.collection.mutable.Builder newBuilder()
+			{
+				return scala.collection.TraversableViewLikeClass.newBuilder(this);
+			}
+
+			public long __n5a0cee705c2210ebf37a02a7(long v1)
+			{
+				return scala.Function1Class.applyLongToLong(this, v1);
+			}
+
+			public scala.Option reduceRightOption(scala.Function2 op)
+			{
+				return scala.collection.TraversableOnceClass.reduceRightOption(this, op);
+			}
+
+			public scala.collection.Traversable transpose(scala.Function1 asTraversable)
+			{
+				return scala.collection.generic.GenericTraversableTemplateClass.transpose(this, asTraversable);
+			}
+
+			public bool exists(scala.Function1 p)
+			{
+				return scala.collection.IterableLikeClass.exists(this, p);
+			}
+
+			public object __n7bd1fb65cf01537da06ca72d(object z, scala.Function2 op)
+			{
+				return scala.collection.TraversableOnceClass.symbolicFold2(this, z, op);
+			}
+
+			public scala.collection.SeqView projection()
+			{
+				return scala.collection.SeqLikeClass.projection(this);
+			}
+
+			public object filterNot(scala.Function1 p)
+			{
+				return scala.collection.TraversableLikeClass.filterNot(this, p);
+			}
+
+			public scala.Function1 __nfb4c328b3692a0c974d1b893(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized28(this, g);
+			}
+
+			public string mkString(string start, string sep, string end)
+			{
+				return scala.collection.TraversableOnceClass.mkString((scala.collection.TraversableOnce)this, start, sep, end);
+			}
+
+			public int count(scala.Function1 p)
+			{
+				return scala.collection.TraversableOnceClass.count(this, p);
+			}
+
+			public object zip(scala.collection.Iterable that, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.IterableViewLikeClass.zip(this, that, bf);
+			}
+
+			public bool hasDefiniteSize()
+			{
+				return scala.collection.TraversableLikeClass.hasDefiniteSize(this);
+			}
+
+			public bool endsWith(scala.collection.Seq that)
+			{
+				return scala.collection.SeqLikeClass.endsWith(this, that);
+			}
+
+			public scala.Function1 __nb14d427ef9f33dd855c42bab(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized29(this, g);
+			}
+
+			public scala.Function1 __n6bd51072f1debcd6865d7c30(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized30(this, g);
+			}
+
+			public scala.Function1 lift()
+			{
+				return scala.PartialFunctionClass.lift(this);
+			}
+
+			public scala.Tuple2 partition(scala.Function1 p)
+			{
+				return scala.collection.TraversableViewLikeClass.partition(this, p);
+			}
+
+			public scala.Tuple2 unzip(scala.Function1 asPair)
+			{
+				return scala.collection.generic.GenericTraversableTemplateClass.unzip(this, asPair);
+			}
+
+			public int lastIndexOfSlice(scala.collection.Seq that)
+			{
+				return scala.collection.SeqLikeClass.lastIndexOfSlice((scala.collection.SeqLike)this, that);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newFlatMapped(scala.Function1 f)
+			{
+				return scala.collection.SeqViewLikeClass.newFlatMapped(this, f);
+			}
+
+			public bool __n74c547014e18bf6e1fffea82(long v1)
+			{
+				return scala.Function1Class.applyLongToBoolean(this, v1);
+			}
+
+			public scala.collection.SeqView intersect(scala.collection.Seq that)
+			{
+				return scala.collection.SeqViewLikeClass.intersect(this, that);
+			}
+
+			public bool __nf095ed948d434292d8e03182(int v1)
+			{
+				return scala.Function1Class.applyIntToBoolean(this, v1);
+			}
+
+			public scala.PartialFunction andThen(scala.Function1 k)
+			{
+				return scala.PartialFunctionClass.andThen(this, k);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newFiltered(scala.Function1 p)
+			{
+				return ((scala.collection.SeqViewLike)this).newFiltered(p);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newFiltered(scala.Function1 p)
+			{
+				return scala.collection.SeqViewLikeClass.newFiltered(this, p);
+			}
+
+			public scala.Tuple2 splitAt(int n)
+			{
+				return scala.collection.TraversableViewLikeClass.splitAt(this, n);
+			}
+
+			public object collect(scala.PartialFunction pf, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.TraversableViewLikeClass.collect(this, pf, bf);
+			}
+
+			public bool isTraversableAgain()
+			{
+				return scala.collection.TraversableLikeClass.isTraversableAgain(this);
+			}
+
+			public int prefixLength(scala.Function1 p)
+			{
+				return scala.collection.SeqLikeClass.prefixLength(this, p);
+			}
+
+			public object reduceLeft(scala.Function2 op)
+			{
+				return scala.collection.TraversableOnceClass.reduceLeft(this, op);
+			}
+
+			public object padTo(int len, object elem, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.SeqViewLikeClass.padTo(this, len, elem, bf);
+			}
+
+			public scala.collection.TraversableViewLike.Transformed newSliced(int _from, int _until)
+			{
+				return ((scala.collection.SeqViewLike)this).newSliced(_from, _until);
+			}
+
+			public int lengthCompare(int len)
+			{
+				return scala.collection.SeqLikeClass.lengthCompare(this, len);
+			}
+
+			public object __nca7d1c70e166d99a74874b18(object elem, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.SeqViewLikeClass.elementOperator2(this, elem, bf);
+			}
+
+			public scala.collection.Iterable thisCollection()
+			{
+				return ((scala.collection.SeqLike)this).thisCollection();
+			}
+
+			public scala.collection.generic.GenericCompanion companion()
+			{
+				return scala.collection.SeqClass.companion(this);
+			}
+
+			public object init()
+			{
+				return ((scala.collection.TraversableViewLike)this).init();
+			}
+
+			public object last()
+			{
+				return scala.collection.TraversableLikeClass.last(this);
+			}
+
+			public int size()
+			{
+				return scala.collection.SeqLikeClass.size(this);
+			}
+
+			public scala.Function1 __nc8c69ad60b7a34077d5b52e2(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized1(this, g);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newZippedAll(scala.collection.Iterable that, object _thisElem, object _thatElem)
+			{
+				return ((scala.collection.SeqViewLike)this).newZippedAll(that, _thisElem, _thatElem);
+			}
+
+			public double __n789df7b34ccca8c7b1bce7b5(double v1)
+			{
+				return scala.Function1Class.applyDoubleToDouble(this, v1);
+			}
+
+			public scala.collection.Iterator sliding(int size, int step)
+			{
+				return scala.collection.IterableViewLikeClass.sliding(this, size, step);
+			}
+		}
+
+		[scala.runtime.SymtabAttribute]
+		public sealed partial class uw : scala.collection.SeqViewLike.Sliced
+		{
+			private int sliceFrom;
+			private int sliceUntil;
+			private scala.collection.SeqViewLike outerView;
+			private object underlyingCache;
+			protected internal int initFlags;
+			public scala.collection.TraversableView take(int n)
+			{
+				return scala.collection.TraversableViewLikeClass.take(this, n);
+			}
+
+			public scala.collection.Seq thisSeq()
+			{
+				return scala.collection.TraversableViewLikeClass.thisSeq(this);
+			}
+
+			public object tail()
+			{
+				return scala.collection.TraversableLikeClass.tail(this);
+			}
+
+			public object reverse()
+			{
+				return ((scala.collection.SeqViewLike)this).reverse();
+			}
+
+			public object drop(int n)
+			{
+				return ((scala.collection.TraversableViewLike)this).drop(n);
+			}
+
+			public scala.collection.TraversableView drop(int n)
+			{
+				return scala.collection.TraversableViewLikeClass.drop(this, n);
+			}
+
+			public bool contains(object elem)
+			{
+				return scala.collection.SeqLikeClass.contains(this, elem);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newTakenWhile(scala.Function1 p)
+			{
+				return ((scala.collection.SeqViewLike)this).newTakenWhile(p);
+			}
+
+			public scala.collection.SeqViewLike.Transformed newAppended(scala.collection.Traversable that)
+			{
+				return scala.collection.SeqViewLikeClass.newAppended(this, that);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newForced(scala.Function0 xs)
+			{
+				return ((scala.collection.SeqViewLike)this).newForced(xs);
+			}
+
+			public scala.collection.Iterator reverseIterator()
+			{
+				return scala.collection.SeqLikeClass.reverseIterator(this);
+			}
+
+			public scala.Function1 __nb266df7aebf926cdd3013db9(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized3(this, g);
+			}
+
+			public void copyToArray(object xs)
+			{
+				scala.collection.TraversableOnceClass.copyToArray((scala.collection.TraversableOnce)this, xs);
+			}
+
+			public int lastIndexWhere(scala.Function1 p)
+			{
+				return scala.collection.SeqLikeClass.lastIndexWhere((scala.collection.SeqLike)this, p);
+			}
+
+			public scala.collection.IterableViewLike.Transformed newSliced(int _from, int _until)
+			{
+				return ((scala.collection.SeqViewLike)this).newSliced(_from, _until);
+			}
+
+			public void copyToBuffer(scala.collection.mutable.Buffer dest)
+			{
+				scala.collection.TraversableOnceClass.copyToBuffer(this, dest);
+			}
+
+			public scala.Function1 andThen(scala.Function1 g)
+			{
+				return ((scala.PartialFunction)this).andThen(g);
+			}
+
+			public scala.collection.Iterator reversedElements()
+			{
+				return scala.collection.SeqLikeClass.reversedElements(this);
+			}
+
+			public object sortBy(scala.Function1 f, scala.math.Ordering ord)
+			{
+				return scala.collection.SeqLikeClass.sortBy(this, f, ord);
+			}
+
+			public scala.Function1 __nf2b7e2c6efa802723c32baa4(scala.Function1 g)
+			{
+				return scala.Function1Class.combineSpecialized4(this, g);
+			}
+
+			public scala.collection.TraversableView view(int from, int until)
+			{
+				return ((scala.collection.SeqLike)this).view(from, until);
+			}
+
+			public bool nonEmpty()
+			{
+				return scala.collection.TraversableOnceClass.nonEmpty(this);
+			}
+
+			public scala.collection.immutable.List reversed()
+			{
+				return scala.collection.TraversableOnceClass.reversed(this);
+			}
+
+			public object toArray(scala.reflect.ClassManifest a)
+			{
+				return scala.collection.TraversableOnceClass.toArray(this, a);
+			}
+
+			public scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
+			{
+				return this.outerView;
+			}
+
+			public bool containsSlice(scala.collection.Seq that)
+			{
+				return scala.collection.SeqLikeClass.containsSlice(this, that);
+			}
+
+			public scala.collection.SeqView reverse()
+			{
+				return scala.collection.SeqViewLikeClass.reverse(this);
+			}
+
+			public object __n292ef0feb7bcbe716e093116(scala.collection.TraversableOnce xs, scala.collection.generic.CanBuildFrom bf)
+			{
+				return scala.collection.TraversableViewLikeClass.concat(this, xs, bf);
+			}
+
+			public int indexOfSlice(scala.collection.Seq that, int from)
+			{
+				return scala.collection.SeqLikeClass.indexOfSlice((scala.collection.SeqLike)this, that, from);
+			}
+		}
+	}
+}
