@@ -6,6 +6,113 @@ namespace scala.collection
 	{
 		public sealed partial class un : scala.collection.SeqViewLike.FlatMapped
 		{
+			private scala.Function1 mappingFunction;
+			private scala.collection.SeqViewLike outerView;
+			private int[] indexCache;
+			private object underlyingCache;
+			protected internal int initFlags;
+			public un(scala.collection.SeqViewLike a, scala.Function1 b)
+			{
+				if (a == null)
+				{
+					throw new System.NullReferenceException();
+				}
+				this.outerView = a;
+				scala.Function1Class.initialize(this);
+				scala.PartialFunctionClass.initialize(this);
+				scala.collection.TraversableOnceClass.initialize(this);
+				scala.collection.TraversableLikeClass.initialize(this);
+				scala.collection.generic.GenericTraversableTemplateClass.initialize(this);
+				scala.collection.TraversableClass.initialize(this);
+				scala.collection.IterableLikeClass.initialize(this);
+				scala.collection.IterableClass.initialize(this);
+				scala.collection.SeqLikeClass.initialize(this);
+				scala.collection.SeqClass.initialize(this);
+				scala.collection.TraversableViewLikeClass.initialize(this);
+				scala.collection.IterableViewLikeClass.initialize(this);
+				scala.collection.SeqViewLikeClass.initialize(this);
+				scala.collection.TraversableViewLike.TransformedClass.initialize(this);
+				scala.collection.SeqViewLike.FlatMappedClass.initialize(this);
+				this.mappingFunction = b;
+			}
+
+			public scala.Function1 mapping()
+			{
+				return this.mappingFunction;
+			}
+
+			public int[] index()
+			{
+				if ((this.initFlags & 1) == 0)
+				{
+					lock (this)
+					{
+						if ((this.initFlags & 1) == 0)
+						{
+							this.indexCache = scala.collection.SeqViewLike.FlatMappedClass.index(this);
+							this.initFlags |= 1;
+						}
+					}
+				}
+				return this.indexCache;
+			}
+
+			public scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
+			{
+				return this.outerView;
+			}
+
+			public scala.collection.Iterator iterator()
+			{
+				return scala.collection.SeqViewLike.FlatMappedClass.iterator(this);
+			}
+
+			public int length()
+			{
+				return scala.collection.SeqViewLike.FlatMappedClass.length(this);
+			}
+
+			public object apply(int idx)
+			{
+				return scala.collection.SeqViewLike.FlatMappedClass.apply(this, idx);
+			}
+
+			public string stringPrefix()
+			{
+				return scala.collection.SeqViewLike.FlatMappedClass.stringPrefix(this);
+			}
+
+			public object underlying()
+			{
+				if ((this.initFlags & 4) == 0)
+				{
+					lock (this)
+					{
+						if ((this.initFlags & 4) == 0)
+						{
+							this.underlyingCache = scala.collection.TraversableViewLike.TransformedClass.underlying(this);
+							this.initFlags |= 4;
+						}
+					}
+				}
+				return this.underlyingCache;
+			}
+
+			public override string ToString()
+			{
+				return scala.collection.TraversableViewLike.TransformedClass.toString(this);
+			}
+
+			public override bool Equals(object that)
+			{
+				return scala.collection.SeqLikeClass.equals(this, that);
+			}
+
+			public override int GetHashCode()
+			{
+				return scala.collection.SeqLikeClass.hashCode(this);
+			}
+
 			public int size()
 			{
 				return scala.collection.SeqLikeClass.size(this);
@@ -55,12 +162,12 @@ namespace scala.collection
 				return scala.collection.TraversableLikeClass.tail(this);
 			}
 
-			public object reverse()
+			object scala.collection.SeqLike.reverse()
 			{
 				return ((scala.collection.SeqViewLike)this).reverse();
 			}
 
-			public object drop(int n)
+			object scala.collection.TraversableLike.drop(int n)
 			{
 				return ((scala.collection.TraversableViewLike)this).drop(n);
 			}
@@ -75,7 +182,7 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.contains(this, elem);
 			}
 
-			public scala.collection.IterableViewLike.Transformed newTakenWhile(scala.Function1 p)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newTakenWhile(scala.Function1 p)
 			{
 				return ((scala.collection.SeqViewLike)this).newTakenWhile(p);
 			}
@@ -85,7 +192,7 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.newAppended(this, that);
 			}
 
-			public scala.collection.IterableViewLike.Transformed newForced(scala.Function0 xs)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newForced(scala.Function0 xs)
 			{
 				return ((scala.collection.SeqViewLike)this).newForced(xs);
 			}
@@ -110,7 +217,7 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.lastIndexWhere((scala.collection.SeqLike)this, p);
 			}
 
-			public scala.collection.IterableViewLike.Transformed newSliced(int _from, int _until)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newSliced(int _from, int _until)
 			{
 				return ((scala.collection.SeqViewLike)this).newSliced(_from, _until);
 			}
@@ -120,7 +227,7 @@ namespace scala.collection
 				scala.collection.TraversableOnceClass.copyToBuffer(this, dest);
 			}
 
-			public scala.Function1 andThen(scala.Function1 g)
+			scala.Function1 scala.Function1.andThen(scala.Function1 g)
 			{
 				return ((scala.PartialFunction)this).andThen(g);
 			}
@@ -140,7 +247,7 @@ namespace scala.collection
 				return scala.Function1Class.combineSpecialized4(this, g);
 			}
 
-			public scala.collection.TraversableView view(int from, int until)
+			scala.collection.TraversableView scala.collection.TraversableLike.view(int from, int until)
 			{
 				return ((scala.collection.SeqLike)this).view(from, until);
 			}
@@ -215,7 +322,7 @@ namespace scala.collection
 				return scala.collection.IterableLikeClass.find(this, p);
 			}
 
-			public object sorted(scala.math.Ordering ord)
+			object scala.collection.SeqLike.sorted(scala.math.Ordering ord)
 			{
 				return ((scala.collection.SeqViewLike)this).sorted(ord);
 			}
@@ -245,7 +352,7 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.lastIndexOfSlice((scala.collection.SeqLike)this, that, end);
 			}
 
-			public object takeWhile(scala.Function1 p)
+			object scala.collection.TraversableLike.takeWhile(scala.Function1 p)
 			{
 				return ((scala.collection.TraversableViewLike)this).takeWhile(p);
 			}
@@ -255,12 +362,12 @@ namespace scala.collection
 				return scala.collection.TraversableViewLikeClass.scanRight(this, z, op, bf);
 			}
 
-			public object diff(scala.collection.Seq that)
+			object scala.collection.SeqLike.diff(scala.collection.Seq that)
 			{
 				return ((scala.collection.SeqViewLike)this).diff(that);
 			}
 
-			public scala.collection.TraversableViewLike.Transformed newDroppedWhile(scala.Function1 p)
+			scala.collection.TraversableViewLike.Transformed scala.collection.TraversableViewLike.newDroppedWhile(scala.Function1 p)
 			{
 				return ((scala.collection.SeqViewLike)this).newDroppedWhile(p);
 			}
@@ -295,7 +402,7 @@ namespace scala.collection
 				return scala.collection.TraversableViewLike.TransformedClass.toString(this);
 			}
 
-			public scala.collection.IterableView view()
+			scala.collection.IterableView scala.collection.IterableLike.view()
 			{
 				return ((scala.collection.SeqLike)this).view();
 			}
@@ -305,7 +412,7 @@ namespace scala.collection
 				return scala.collection.generic.GenericTraversableTemplateClass.genericBuilder(this);
 			}
 
-			public scala.collection.Traversable toCollection(object repr)
+			scala.collection.Traversable scala.collection.TraversableLike.toCollection(object repr)
 			{
 				return ((scala.collection.SeqLike)this).toCollection(repr);
 			}
@@ -356,7 +463,7 @@ namespace scala.collection
 				return this.indexCache;
 			}
 
-			public object intersect(scala.collection.Seq that)
+			object scala.collection.SeqLike.intersect(scala.collection.Seq that)
 			{
 				return ((scala.collection.SeqViewLike)this).intersect(that);
 			}
@@ -366,7 +473,7 @@ namespace scala.collection
 				return scala.collection.TraversableLikeClass.lastOption(this);
 			}
 
-			public scala.collection.TraversableViewLike.Transformed newFiltered(scala.Function1 p)
+			scala.collection.TraversableViewLike.Transformed scala.collection.TraversableViewLike.newFiltered(scala.Function1 p)
 			{
 				return ((scala.collection.SeqViewLike)this).newFiltered(p);
 			}
@@ -451,7 +558,7 @@ namespace scala.collection
 				scala.Function1Class.applyIntToUnit(this, v1);
 			}
 
-			public scala.collection.TraversableViewLike.Transformed newAppended(scala.collection.Traversable that)
+			scala.collection.TraversableViewLike.Transformed scala.collection.TraversableViewLike.newAppended(scala.collection.Traversable that)
 			{
 				return ((scala.collection.SeqViewLike)this).newAppended(that);
 			}
@@ -476,7 +583,7 @@ namespace scala.collection
 				return scala.Function1Class.combineSpecialized8(this, g);
 			}
 
-			public scala.collection.IterableViewLike.Transformed newAppended(scala.collection.Traversable that)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newAppended(scala.collection.Traversable that)
 			{
 				return ((scala.collection.SeqViewLike)this).newAppended(that);
 			}
@@ -491,7 +598,7 @@ namespace scala.collection
 				return ((scala.collection.SeqViewLike.Filtered)this).apply(System.Convert.ToInt32(v1));
 			}
 
-			public scala.collection.IterableViewLike.Transformed newMapped(scala.Function1 f)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newMapped(scala.Function1 f)
 			{
 				return ((scala.collection.SeqViewLike)this).newMapped(f);
 			}
@@ -517,7 +624,7 @@ namespace scala.collection
 				return this.underlyingCache;
 			}
 
-			public scala.collection.IterableViewLike.Transformed newDroppedWhile(scala.Function1 p)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newDroppedWhile(scala.Function1 p)
 			{
 				return ((scala.collection.SeqViewLike)this).newDroppedWhile(p);
 			}
@@ -537,7 +644,7 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.indexWhere((scala.collection.SeqLike)this, p, from);
 			}
 
-			public scala.collection.TraversableView view()
+			scala.collection.TraversableView scala.collection.TraversableLike.view()
 			{
 				return ((scala.collection.SeqLike)this).view();
 			}
@@ -632,7 +739,7 @@ namespace scala.collection
 				return scala.collection.IterableLikeClass.takeRight(this, n);
 			}
 
-			public scala.collection.TraversableViewLike.Transformed newForced(scala.Function0 xs)
+			scala.collection.TraversableViewLike.Transformed scala.collection.TraversableViewLike.newForced(scala.Function0 xs)
 			{
 				return ((scala.collection.SeqViewLike)this).newForced(xs);
 			}
@@ -652,7 +759,7 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.newZippedAll(this, that, _thisElem, _thatElem);
 			}
 
-			public scala.collection.Iterable toCollection(object repr)
+			scala.collection.Iterable scala.collection.IterableLike.toCollection(object repr)
 			{
 				return ((scala.collection.SeqLike)this).toCollection(repr);
 			}
@@ -667,7 +774,7 @@ namespace scala.collection
 				return scala.collection.TraversableOnceClass.max(this, cmp);
 			}
 
-			public scala.collection.IterableViewLike.Transformed newZipped(scala.collection.Iterable that)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newZipped(scala.collection.Iterable that)
 			{
 				return ((scala.collection.SeqViewLike)this).newZipped(that);
 			}
@@ -707,12 +814,12 @@ namespace scala.collection
 				return scala.Function1Class.combineSpecialized13(this, g);
 			}
 
-			public object filter(scala.Function1 p)
+			object scala.collection.TraversableLike.filter(scala.Function1 p)
 			{
 				return ((scala.collection.TraversableViewLike)this).filter(p);
 			}
 
-			public scala.collection.IterableView view(int from, int until)
+			scala.collection.IterableView scala.collection.IterableLike.view(int from, int until)
 			{
 				return ((scala.collection.SeqLike)this).view(from, until);
 			}
@@ -817,7 +924,7 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.equals(this, that);
 			}
 
-			public scala.collection.immutable.Map toMap(scala.Predef._conforms ev)
+			public scala.collection.immutable.Map toMap(scala.Predef.LessColonLess ev)
 			{
 				return scala.collection.TraversableOnceClass.toMap(this, ev);
 			}
@@ -842,7 +949,7 @@ namespace scala.collection
 				return scala.Function1Class.compose(this, g);
 			}
 
-			public scala.collection.TraversableViewLike.Transformed newFlatMapped(scala.Function1 f)
+			scala.collection.TraversableViewLike.Transformed scala.collection.TraversableViewLike.newFlatMapped(scala.Function1 f)
 			{
 				return ((scala.collection.SeqViewLike)this).newFlatMapped(f);
 			}
@@ -909,23 +1016,23 @@ namespace scala.collection
 					throw new System.NullReferenceException();
 				}
 				this.outerView = a;
-				scala.Function1Class.traitInit(this);
-				scala.PartialFunctionClass.traitInit(this);
-				scala.collection.TraversableOnceClass.traitInit(this);
-				scala.collection.TraversableLikeClass.traitInit(this);
-				scala.collection.generic.GenericTraversableTemplateClass.traitInit(this);
-				scala.collection.TraversableClass.traitInit(this);
-				scala.collection.IterableLikeClass.traitInit(this);
-				scala.collection.IterableClass.traitInit(this);
-				scala.collection.SeqLikeClass.traitInit(this);
-				scala.collection.SeqClass.traitInit(this);
-				scala.collection.TraversableViewLikeClass.traitInit(this);
-				scala.collection.IterableViewLikeClass.traitInit(this);
-				scala.collection.SeqViewLikeClass.traitInit(this);
-				scala.collection.TraversableViewLike.TransformedClass.traitInit(this);
-				scala.collection.TraversableViewLike.FilteredClass.traitInit(this);
-				scala.collection.IterableViewLike.FilteredClass.traitInit(this);
-				scala.collection.SeqViewLike.FilteredClass.traitInit(this);
+				scala.Function1Class.initialize(this);
+				scala.PartialFunctionClass.initialize(this);
+				scala.collection.TraversableOnceClass.initialize(this);
+				scala.collection.TraversableLikeClass.initialize(this);
+				scala.collection.generic.GenericTraversableTemplateClass.initialize(this);
+				scala.collection.TraversableClass.initialize(this);
+				scala.collection.IterableLikeClass.initialize(this);
+				scala.collection.IterableClass.initialize(this);
+				scala.collection.SeqLikeClass.initialize(this);
+				scala.collection.SeqClass.initialize(this);
+				scala.collection.TraversableViewLikeClass.initialize(this);
+				scala.collection.IterableViewLikeClass.initialize(this);
+				scala.collection.SeqViewLikeClass.initialize(this);
+				scala.collection.TraversableViewLike.TransformedClass.initialize(this);
+				scala.collection.TraversableViewLike.FilteredClass.initialize(this);
+				scala.collection.IterableViewLike.FilteredClass.initialize(this);
+				scala.collection.SeqViewLike.FilteredClass.initialize(this);
 				this.predicate = b;
 			}
 
@@ -949,7 +1056,7 @@ namespace scala.collection
 				return scala.collection.TraversableViewLikeClass.flatMap(this, f, bf);
 			}
 
-			public object dropWhile(scala.Function1 p)
+			object scala.collection.TraversableLike.dropWhile(scala.Function1 p)
 			{
 				return ((scala.collection.TraversableViewLike)this).dropWhile(p);
 			}
@@ -969,7 +1076,7 @@ namespace scala.collection
 				return scala.Function1Class.combineSpecialized23(this, g);
 			}
 
-			public object slice(int from, int until)
+			object scala.collection.TraversableLike.slice(int from, int until)
 			{
 				return ((scala.collection.TraversableViewLike)this).slice(from, until);
 			}
@@ -979,7 +1086,7 @@ namespace scala.collection
 				return scala.Function1Class.combineSpecialized24(this, g);
 			}
 
-			public scala.collection.Traversable thisCollection()
+			scala.collection.Traversable scala.collection.TraversableLike.thisCollection()
 			{
 				return ((scala.collection.SeqLike)this).thisCollection();
 			}
@@ -1029,17 +1136,17 @@ namespace scala.collection
 				return scala.collection.TraversableLikeClass.headOption(this);
 			}
 
-			public object take(int n)
+			object scala.collection.TraversableLike.take(int n)
 			{
 				return ((scala.collection.TraversableViewLike)this).take(n);
 			}
 
-			public scala.collection.IterableViewLike.Transformed newFlatMapped(scala.Function1 f)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newFlatMapped(scala.Function1 f)
 			{
 				return ((scala.collection.SeqViewLike)this).newFlatMapped(f);
 			}
 
-			public scala.collection.TraversableViewLike.Transformed newMapped(scala.Function1 f)
+			scala.collection.TraversableViewLike.Transformed scala.collection.TraversableViewLike.newMapped(scala.Function1 f)
 			{
 				return ((scala.collection.SeqViewLike)this).newMapped(f);
 			}
@@ -1059,7 +1166,7 @@ namespace scala.collection
 				return scala.collection.TraversableViewLikeClass.groupBy(this, f);
 			}
 
-			public scala.collection.IterableView projection()
+			scala.collection.IterableView scala.collection.IterableLike.projection()
 			{
 				return ((scala.collection.SeqLike)this).projection();
 			}
@@ -1069,7 +1176,7 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.indices(this);
 			}
 
-			public scala.collection.TraversableViewLike.Transformed newTakenWhile(scala.Function1 p)
+			scala.collection.TraversableViewLike.Transformed scala.collection.TraversableViewLike.newTakenWhile(scala.Function1 p)
 			{
 				return ((scala.collection.SeqViewLike)this).newTakenWhile(p);
 			}
@@ -1254,7 +1361,7 @@ namespace scala.collection
 				return scala.PartialFunctionClass.andThen(this, k);
 			}
 
-			public scala.collection.IterableViewLike.Transformed newFiltered(scala.Function1 p)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newFiltered(scala.Function1 p)
 			{
 				return ((scala.collection.SeqViewLike)this).newFiltered(p);
 			}
@@ -1294,7 +1401,7 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.padTo(this, len, elem, bf);
 			}
 
-			public scala.collection.TraversableViewLike.Transformed newSliced(int _from, int _until)
+			scala.collection.TraversableViewLike.Transformed scala.collection.TraversableViewLike.newSliced(int _from, int _until)
 			{
 				return ((scala.collection.SeqViewLike)this).newSliced(_from, _until);
 			}
@@ -1309,7 +1416,7 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.elementOperator2(this, elem, bf);
 			}
 
-			public scala.collection.Iterable thisCollection()
+			scala.collection.Iterable scala.collection.IterableLike.thisCollection()
 			{
 				return ((scala.collection.SeqLike)this).thisCollection();
 			}
@@ -1319,7 +1426,7 @@ namespace scala.collection
 				return scala.collection.SeqClass.companion(this);
 			}
 
-			public object init()
+			object scala.collection.TraversableLike.init()
 			{
 				return ((scala.collection.TraversableViewLike)this).init();
 			}
@@ -1339,7 +1446,7 @@ namespace scala.collection
 				return scala.Function1Class.combineSpecialized1(this, g);
 			}
 
-			public scala.collection.IterableViewLike.Transformed newZippedAll(scala.collection.Iterable that, object _thisElem, object _thatElem)
+			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newZippedAll(scala.collection.Iterable that, object _thisElem, object _thatElem)
 			{
 				return ((scala.collection.SeqViewLike)this).newZippedAll(that, _thisElem, _thatElem);
 			}
@@ -1378,12 +1485,12 @@ namespace scala.collection
 				return scala.collection.TraversableLikeClass.tail(this);
 			}
 
-			public object reverse()
+			object scala.collection.SeqLike.reverse()
 			{
 				return ((scala.collection.SeqViewLike)this).reverse();
 			}
 
-			public object drop(int n)
+			object scala.collection.TraversableLike.drop(int n)
 			{
 				return ((scala.collection.TraversableViewLike)this).drop(n);
 			}
@@ -1506,6 +1613,93 @@ namespace scala.collection
 			public int indexOfSlice(scala.collection.Seq that, int from)
 			{
 				return scala.collection.SeqLikeClass.indexOfSlice((scala.collection.SeqLike)this, that, from);
+			}
+
+			public uw(scala.collection.SeqViewLike a, int b, int c)
+			{
+				if (a == null)
+				{
+					throw new System.NullReferenceException();
+				}
+				this.outerView = a;
+				scala.Function1Class.initialize(this);
+				scala.PartialFunctionClass.initialize(this);
+				scala.collection.TraversableOnceClass.initialize(this);
+				scala.collection.TraversableLikeClass.initialize(this);
+				scala.collection.generic.GenericTraversableTemplateClass.initialize(this);
+				scala.collection.TraversableClass.initialize(this);
+				scala.collection.IterableLikeClass.initialize(this);
+				scala.collection.IterableClass.initialize(this);
+				scala.collection.SeqLikeClass.initialize(this);
+				scala.collection.SeqClass.initialize(this);
+				scala.collection.TraversableViewLikeClass.initialize(this);
+				scala.collection.IterableViewLikeClass.initialize(this);
+				scala.collection.SeqViewLikeClass.initialize(this);
+				scala.collection.TraversableViewLike.TransformedClass.initialize(this);
+				scala.collection.SeqViewLike.SlicedClass.initialize(this);
+				this.sliceFrom = b;
+				this.sliceUntil = c;
+			}
+
+			public int from()
+			{
+				return this.sliceFrom;
+			}
+
+			public int until()
+			{
+				return this.sliceUntil;
+			}
+
+			public scala.collection.Iterator iterator()
+			{
+				return scala.collection.SeqViewLike.SlicedClass.iterator(this);
+			}
+
+			public int length()
+			{
+				return scala.collection.SeqViewLike.SlicedClass.length(this);
+			}
+
+			public object apply(int idx)
+			{
+				return scala.collection.SeqViewLike.SlicedClass.apply(this, idx);
+			}
+
+			public string stringPrefix()
+			{
+				return scala.collection.SeqViewLike.SlicedClass.stringPrefix(this);
+			}
+
+			public object underlying()
+			{
+				if ((this.initFlags & 4) == 0)
+				{
+					lock (this)
+					{
+						if ((this.initFlags & 4) == 0)
+						{
+							this.underlyingCache = scala.collection.TraversableViewLike.TransformedClass.underlying(this);
+							this.initFlags |= 4;
+						}
+					}
+				}
+				return this.underlyingCache;
+			}
+
+			public override string ToString()
+			{
+				return scala.collection.TraversableViewLike.TransformedClass.toString(this);
+			}
+
+			public override bool Equals(object that)
+			{
+				return scala.collection.SeqLikeClass.equals(this, that);
+			}
+
+			public override int GetHashCode()
+			{
+				return scala.collection.SeqLikeClass.hashCode(this);
 			}
 		}
 	}

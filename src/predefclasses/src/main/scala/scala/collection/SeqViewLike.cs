@@ -6,87 +6,95 @@ namespace scala.collection
         #region Sealed Class vd
         public sealed partial class vd : global::scala.collection.SeqViewLike.DroppedWhile
         {
+            #region Parameter Fields
+            private global::scala.Function1 cyu;
+            #endregion
+            #region Fields
+            private global::scala.collection.SeqViewLike cyv;
+            private object cyx;
+            protected internal int cyy;
+            #endregion
             #region Constructor
             public vd(global::scala.collection.SeqViewLike outer, global::scala.Function1 predicate)
             {
                 if (outer == null) throw new global::System.NullReferenceException();
                 this.cyv = outer;
-                aum.eym(this);
-                ban.fwy(this);
-                atb.euq(this);
-                ata.eup(this);
-                global::scala.collection.generic.adi.dni(this);
-                asz.eun(this);
-                akn.ecz(this);
-                akm.ecy(this);
-                ase.etb(this);
-                asc.esz(this);
-                atd.euy(this);
-                akp.edb(this);
-                asg.eti(this);
-                global::scala.collection.TraversableViewLike.asx.euk(this);
-                global::scala.collection.TraversableViewLike.abq.dkf(this);
-                global::scala.collection.IterableViewLike.abr.dkg(this);
-                global::scala.collection.SeqViewLike.abt.dkh(this);
+                Function1Class.initialize(this);
+                PartialFunctionClass.initialize(this);
+                TraversableOnceClass.initialize(this);
+                TraversableLikeClass.initialize(this);
+                global::scala.collection.generic.GenericTraversableTemplateClass.initialize(this);
+                TraversableClass.initialize(this);
+                IterableLikeClass.initialize(this);
+                IterableClass.initialize(this);
+                SeqLikeClass.initialize(this);
+                SeqClass.initialize(this);
+                TraversableViewLikeClass.initialize(this);
+                IterableViewLikeClass.initialize(this);
+                SeqViewLikeClass.initialize(this);
+                global::scala.collection.TraversableViewLike.TransformedClass.initialize(this);
+                global::scala.collection.TraversableViewLike.DroppedWhileClass.initialize(this);
+                global::scala.collection.IterableViewLike.DroppedWhileClass.initialize(this);
+                global::scala.collection.SeqViewLike.DroppedWhileClass.initialize(this);
                 this.cyu = predicate;
             }
             #endregion
             #region Forwarders
             public global::scala.collection.Iterable toIterable()
             {
-                return akn.toIterable(this);
+                return IterableLikeClass.toIterable(this);
             }
             public void @foreach(global::scala.Function1 f)
             {
-                global::scala.collection.TraversableViewLike.abq.@foreach(this, f);
+                global::scala.collection.TraversableViewLike.DroppedWhileClass.@foreach(this, f);
             }
             public global::scala.Function1 __n1685126eac391c7e24398181(global::scala.Function1 g)
             {
-                return aum.eyw(this, g);
+                return Function1Class.combineSpecialized6(this, g);
             }
             public bool sameElements(global::scala.collection.Iterable that)
             {
-                return akn.sameElements(this, that);
+                return IterableLikeClass.sameElements(this, that);
             }
             public string mkString(string sep)
             {
-                return atb.mkString((global::scala.collection.TraversableOnce)this, sep);
+                return TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this, sep);
             }
             public bool isDefinedAt(int idx)
             {
-                return ase.isDefinedAt(this, idx);
+                return SeqLikeClass.isDefinedAt(this, idx);
             }
             public object zipAll(global::scala.collection.Iterable that, object thisElem, object thatElem, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return akp.zipAll(this, that, thisElem, thatElem, bf);
+                return IterableViewLikeClass.zipAll(this, that, thisElem, thatElem, bf);
             }
             public long __nc9a785020a9bb1d03ca76aa5(int v1)
             {
-                return aum.exz(this, v1);
+                return Function1Class.applyIntToLong(this, v1);
             }
             public void __n24f32eb4873f4e01c315570e(long v1)
             {
-                aum.ezo(this, v1);
+                Function1Class.applyLongToUnit(this, v1);
             }
             public global::scala.Function1 __n4964cd8302df191af6c3bb4d(global::scala.Function1 g)
             {
-                return aum.ezf(this, g);
+                return Function1Class.combineSpecialized7(this, g);
             }
             public object __n2fde871cba49c75484322257(object z, global::scala.Function2 op)
             {
-                return atb.eus(this, z, op);
+                return TraversableOnceClass.symbolicFold1(this, z, op);
             }
             public object product(global::scala.math.Numeric num)
             {
-                return atb.product(this, num);
+                return TraversableOnceClass.product(this, num);
             }
             public object scanLeft(object z, global::scala.Function2 op, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return atd.scanLeft(this, z, op, bf);
+                return TraversableViewLikeClass.scanLeft(this, z, op, bf);
             }
             public void __nf640b9bcacc481d7dd411358(int v1)
             {
-                aum.ezn(this, v1);
+                Function1Class.applyIntToUnit(this, v1);
             }
             global::scala.collection.TraversableViewLike.Transformed global::scala.collection.TraversableViewLike.newAppended(global::scala.collection.Traversable that)
             {
@@ -94,19 +102,19 @@ namespace scala.collection
             }
             public global::scala.PartialFunction orElse(global::scala.PartialFunction that)
             {
-                return ban.orElse(this, that);
+                return PartialFunctionClass.orElse(this, that);
             }
             public object sum(global::scala.math.Numeric num)
             {
-                return atb.sum(this, num);
+                return TraversableOnceClass.sum(this, num);
             }
             public global::scala.collection.Iterator grouped(int size)
             {
-                return akp.grouped(this, size);
+                return IterableViewLikeClass.grouped(this, size);
             }
             public global::scala.Function1 __n9a000eb5b0d93f7d95d9f022(global::scala.Function1 g)
             {
-                return aum.exx(this, g);
+                return Function1Class.combineSpecialized8(this, g);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newAppended(global::scala.collection.Traversable that)
             {
@@ -114,7 +122,7 @@ namespace scala.collection
             }
             public object sortWith(global::scala.Function2 lt)
             {
-                return ase.sortWith(this, lt);
+                return SeqLikeClass.sortWith(this, lt);
             }
             public object apply(object v1)
             {
@@ -126,7 +134,7 @@ namespace scala.collection
             }
             public override int GetHashCode()
             {
-                return ase.hashCode(this);
+                return SeqLikeClass.hashCode(this);
             }
             public object underlying()
             {
@@ -134,7 +142,7 @@ namespace scala.collection
                 lock (this)
                 if ((cyy & 4) == 0)
                 {
-                    this.cyx = global::scala.collection.TraversableViewLike.asx.underlying(this);
+                    this.cyx = global::scala.collection.TraversableViewLike.TransformedClass.underlying(this);
                     cyy |= 4;
                 };
                 return this.cyx;
@@ -145,11 +153,11 @@ namespace scala.collection
             }
             public global::scala.collection.SeqView view(int from, int until)
             {
-                return ase.view((global::scala.collection.SeqLike)this, from, until);
+                return SeqLikeClass.view((global::scala.collection.SeqLike)this, from, until);
             }
             public global::scala.collection.Traversable flatten(global::scala.Function1 asTraversable)
             {
-                return global::scala.collection.generic.adi.flatten(this, asTraversable);
+                return global::scala.collection.generic.GenericTraversableTemplateClass.flatten(this, asTraversable);
             }
             public global::scala.collection.IterableViewLike __n3c34a56b079d696144665620()
             {
@@ -157,7 +165,7 @@ namespace scala.collection
             }
             public int indexWhere(global::scala.Function1 p, int from)
             {
-                return ase.indexWhere((global::scala.collection.SeqLike)this, p, from);
+                return SeqLikeClass.indexWhere((global::scala.collection.SeqLike)this, p, from);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableLike.view()
             {
@@ -165,75 +173,75 @@ namespace scala.collection
             }
             public global::scala.collection.immutable.Stream toStream()
             {
-                return akn.toStream(this);
+                return IterableLikeClass.toStream(this);
             }
             public object updated(int index, object elem, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return asg.updated(this, index, elem, bf);
+                return SeqViewLikeClass.updated(this, index, elem, bf);
             }
             public bool canEqual(object that)
             {
-                return akn.canEqual(this, that);
+                return IterableLikeClass.canEqual(this, that);
             }
             public bool isEmpty()
             {
-                return akn.isEmpty(this);
+                return IterableLikeClass.isEmpty(this);
             }
             public global::scala.collection.Seq thisCollection()
             {
-                return ase.thisCollection(this);
+                return SeqLikeClass.thisCollection(this);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableViewLike.init()
             {
-                return atd.init(this);
+                return TraversableViewLikeClass.init(this);
             }
             public bool startsWith(global::scala.collection.Seq that, int offset)
             {
-                return ase.startsWith((global::scala.collection.SeqLike)this, that, offset);
+                return SeqLikeClass.startsWith((global::scala.collection.SeqLike)this, that, offset);
             }
             public global::scala.Function1 __n26bd2ba58fab00b4d2c83a5b(global::scala.Function1 g)
             {
-                return aum.ezl(this, g);
+                return Function1Class.combineSpecialized9(this, g);
             }
             public int lastIndexOf(object elem, int end)
             {
-                return ase.lastIndexOf((global::scala.collection.SeqLike)this, elem, end);
+                return SeqLikeClass.lastIndexOf((global::scala.collection.SeqLike)this, elem, end);
             }
             public int indexOf(object elem)
             {
-                return ase.indexOf((global::scala.collection.SeqLike)this, elem);
+                return SeqLikeClass.indexOf((global::scala.collection.SeqLike)this, elem);
             }
             public int indexOfSlice(global::scala.collection.Seq that)
             {
-                return ase.indexOfSlice((global::scala.collection.SeqLike)this, that);
+                return SeqLikeClass.indexOfSlice((global::scala.collection.SeqLike)this, that);
             }
             public object zipWithIndex(global::scala.collection.generic.CanBuildFrom bf)
             {
-                return akp.zipWithIndex(this, bf);
+                return IterableViewLikeClass.zipWithIndex(this, bf);
             }
             public global::scala.Function1 __n05a63e578eb4612303dcc9bc(global::scala.Function1 g)
             {
-                return aum.eys(this, g);
+                return Function1Class.combineSpecialized10(this, g);
             }
             public bool corresponds(global::scala.collection.Seq that, global::scala.Function2 p)
             {
-                return ase.corresponds(this, that, p);
+                return SeqLikeClass.corresponds(this, that, p);
             }
             public bool startsWith(global::scala.collection.Seq that)
             {
-                return ase.startsWith((global::scala.collection.SeqLike)this, that);
+                return SeqLikeClass.startsWith((global::scala.collection.SeqLike)this, that);
             }
             public bool __n25be03761d56407385ae0dc8(double v1)
             {
-                return aum.eyb(this, v1);
+                return Function1Class.applyDoubleToBoolean(this, v1);
             }
             public global::scala.Function1 __nf6a5e9d60d960f0ca064d412(global::scala.Function1 g)
             {
-                return aum.exw(this, g);
+                return Function1Class.combineSpecialized11(this, g);
             }
             public object takeRight(int n)
             {
-                return akn.takeRight(this, n);
+                return IterableLikeClass.takeRight(this, n);
             }
             global::scala.collection.TraversableViewLike.Transformed global::scala.collection.TraversableViewLike.newForced(global::scala.Function0 xs)
             {
@@ -241,15 +249,15 @@ namespace scala.collection
             }
             public global::scala.Function1 __n5b95b3074ad35af63eeb2828(global::scala.Function1 g)
             {
-                return aum.eyf(this, g);
+                return Function1Class.combineSpecialized12(this, g);
             }
             public global::scala.collection.Iterator iterator()
             {
-                return global::scala.collection.IterableViewLike.abr.iterator(this);
+                return global::scala.collection.IterableViewLike.DroppedWhileClass.iterator(this);
             }
             public global::scala.collection.SeqViewLike.Transformed newZippedAll(global::scala.collection.Iterable that, object _thisElem, object _thatElem)
             {
-                return asg.newZippedAll(this, that, _thisElem, _thatElem);
+                return SeqViewLikeClass.newZippedAll(this, that, _thisElem, _thatElem);
             }
             global::scala.collection.Iterable global::scala.collection.IterableLike.toCollection(object repr)
             {
@@ -257,11 +265,11 @@ namespace scala.collection
             }
             public int findIndexOf(global::scala.Function1 p)
             {
-                return ase.findIndexOf(this, p);
+                return SeqLikeClass.findIndexOf(this, p);
             }
             public object max(global::scala.math.Ordering cmp)
             {
-                return atb.max(this, cmp);
+                return TraversableOnceClass.max(this, cmp);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newZipped(global::scala.collection.Iterable that)
             {
@@ -269,33 +277,33 @@ namespace scala.collection
             }
             public object reduceRight(global::scala.Function2 op)
             {
-                return akn.reduceRight(this, op);
+                return IterableLikeClass.reduceRight(this, op);
             }
             global::scala.collection.SeqView global::scala.collection.SeqViewLike.diff(global::scala.collection.Seq that)
             {
-                return asg.diff(this, that);
+                return SeqViewLikeClass.diff(this, that);
             }
             public global::scala.Tuple2 span(global::scala.Function1 p)
             {
-                return atd.span(this, p);
+                return TraversableViewLikeClass.span(this, p);
             }
             public global::scala.collection.SeqView view()
             {
-                return ase.view((global::scala.collection.SeqLike)this);
+                return SeqLikeClass.view((global::scala.collection.SeqLike)this);
             }
             public string stringPrefix()
             {
-                return global::scala.collection.TraversableViewLike.abq.stringPrefix(this);
+                return global::scala.collection.TraversableViewLike.DroppedWhileClass.stringPrefix(this);
             }
             public object patch(int from, global::scala.collection.Seq patch, int replaced, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return asg.patch(this, from, patch, replaced, bf);
+                return SeqViewLikeClass.patch(this, from, patch, replaced, bf);
             }
             public global::scala.Function1 __ndd053629b6994e20d3b4fe5c(global::scala.Function1 g)
             {
-                return aum.eyj(this, g);
+                return Function1Class.combineSpecialized13(this, g);
             }
-            public object filter(global::scala.Function1 p)
+            object global::scala.collection.TraversableLike.filter(global::scala.Function1 p)
             {
                 return ((global::scala.collection.TraversableViewLike)this).filter(p);
             }
@@ -305,27 +313,27 @@ namespace scala.collection
             }
             public global::scala.Function1 __nc1384c0e604ec08ae82748c2(global::scala.Function1 g)
             {
-                return aum.eyo(this, g);
+                return Function1Class.combineSpecialized14(this, g);
             }
             public global::scala.Function1 __nc199903cd7ab0dcabae58ef7(global::scala.Function1 g)
             {
-                return aum.ezp(this, g);
+                return Function1Class.combineSpecialized15(this, g);
             }
             public int findLastIndexOf(global::scala.Function1 p)
             {
-                return ase.findLastIndexOf(this, p);
+                return SeqLikeClass.findLastIndexOf(this, p);
             }
             public object __nff21525e9592127a0895fdc0(object elem, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return asg.eth(this, elem, bf);
+                return SeqViewLikeClass.elementOperator1(this, elem, bf);
             }
             public object apply(int idx)
             {
-                return global::scala.collection.SeqViewLike.abt.apply(this, idx);
+                return global::scala.collection.SeqViewLike.DroppedWhileClass.apply(this, idx);
             }
             public global::scala.collection.TraversableLike.WithFilter withFilter(global::scala.Function1 p)
             {
-                return ata.withFilter(this, p);
+                return TraversableLikeClass.withFilter(this, p);
             }
             public global::scala.collection.TraversableViewLike __ndeb0b1f5317c89fbab2c06da()
             {
@@ -333,79 +341,79 @@ namespace scala.collection
             }
             public global::scala.Function1 __n25f55488ec5d838d69450cd6(global::scala.Function1 g)
             {
-                return aum.eye(this, g);
+                return Function1Class.combineSpecialized16(this, g);
             }
             public global::scala.Function1 __n085841925d637aba22c65573(global::scala.Function1 g)
             {
-                return aum.eya(this, g);
+                return Function1Class.combineSpecialized17(this, g);
             }
             public global::scala.collection.Iterator elements()
             {
-                return akn.elements(this);
+                return IterableLikeClass.elements(this);
             }
             public global::scala.collection.mutable.StringBuilder addString(global::scala.collection.mutable.StringBuilder b)
             {
-                return atb.addString((global::scala.collection.TraversableOnce)this, b);
+                return TraversableOnceClass.addString((global::scala.collection.TraversableOnce)this, b);
             }
             public object distinct()
             {
-                return ase.distinct(this);
+                return SeqLikeClass.distinct(this);
             }
             public global::scala.Function1 __ne330edee1dd42a7f46951e8c(global::scala.Function1 g)
             {
-                return aum.eyy(this, g);
+                return Function1Class.combineSpecialized18(this, g);
             }
             public object force(global::scala.collection.generic.CanBuildFrom bf)
             {
-                return atd.force(this, bf);
+                return TraversableViewLikeClass.force(this, bf);
             }
             public global::scala.collection.mutable.IndexedSeq toIndexedSeq()
             {
-                return atb.toIndexedSeq(this);
+                return TraversableOnceClass.toIndexedSeq(this);
             }
             public global::scala.Function1 __n8c71fd3dbfbb4d06c13897d4(global::scala.Function1 g)
             {
-                return aum.ezc(this, g);
+                return Function1Class.combineSpecialized19(this, g);
             }
             public double __n64e87a3bca82d1cc1364ef9e(int v1)
             {
-                return aum.eza(this, v1);
+                return Function1Class.applyIntToDouble(this, v1);
             }
             public global::scala.Function1 __n9af51d61006ba4783038c182(global::scala.Function1 g)
             {
-                return aum.ezi(this, g);
+                return Function1Class.combineSpecialized20(this, g);
             }
             public object foldLeft(object z, global::scala.Function2 op)
             {
-                return atb.foldLeft(this, z, op);
+                return TraversableOnceClass.foldLeft(this, z, op);
             }
             public long __n15c804c026e21aaf3eef4dd7(double v1)
             {
-                return aum.ezd(this, v1);
+                return Function1Class.applyDoubleToLong(this, v1);
             }
             public override bool Equals(object that)
             {
-                return ase.equals(this, that);
+                return SeqLikeClass.equals(this, that);
             }
-            public global::scala.collection.immutable.Map toMap(aa.ab ev)
+            public global::scala.collection.immutable.Map toMap(global::scala.Predef.LessColonLess ev)
             {
-                return atb.toMap(this, ev);
+                return TraversableOnceClass.toMap(this, ev);
             }
             public global::scala.collection.mutable.StringBuilder addString(global::scala.collection.mutable.StringBuilder b, string start, string sep, string end)
             {
-                return atb.addString((global::scala.collection.TraversableOnce)this, b, start, sep, end);
+                return TraversableOnceClass.addString((global::scala.collection.TraversableOnce)this, b, start, sep, end);
             }
             public int segmentLength(global::scala.Function1 p, int from)
             {
-                return ase.segmentLength(this, p, from);
+                return SeqLikeClass.segmentLength(this, p, from);
             }
             public global::scala.Function1 __n7e1b1c532e9b935b7028ce0e(global::scala.Function1 g)
             {
-                return aum.eyi(this, g);
+                return Function1Class.combineSpecialized21(this, g);
             }
             public global::scala.Function1 compose(global::scala.Function1 g)
             {
-                return aum.compose(this, g);
+                return Function1Class.compose(this, g);
             }
             global::scala.collection.TraversableViewLike.Transformed global::scala.collection.TraversableViewLike.newFlatMapped(global::scala.Function1 f)
             {
@@ -413,61 +421,61 @@ namespace scala.collection
             }
             public global::scala.collection.SeqViewLike.Transformed newPatched(int _from, global::scala.collection.Seq _patch, int _replaced)
             {
-                return asg.newPatched(this, _from, _patch, _replaced);
+                return SeqViewLikeClass.newPatched(this, _from, _patch, _replaced);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableViewLike.filter(global::scala.Function1 p)
             {
-                return atd.filter(this, p);
+                return TraversableViewLikeClass.filter(this, p);
             }
             public global::scala.Function1 __n6112203b6fae4926baa76d44(global::scala.Function1 g)
             {
-                return aum.eyv(this, g);
+                return Function1Class.combineSpecialized22(this, g);
             }
             public global::scala.collection.immutable.List toList()
             {
-                return atb.toList(this);
+                return TraversableOnceClass.toList(this);
             }
             public object union(global::scala.collection.Seq that, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return asg.union(this, that, bf);
+                return SeqViewLikeClass.union(this, that, bf);
             }
             public global::scala.collection.SeqViewLike.Transformed newForced(global::scala.Function0 xs)
             {
-                return asg.newForced(this, xs);
+                return SeqViewLikeClass.newForced(this, xs);
             }
             public int lastIndexOf(object elem)
             {
-                return ase.lastIndexOf((global::scala.collection.SeqLike)this, elem);
+                return SeqLikeClass.lastIndexOf((global::scala.collection.SeqLike)this, elem);
             }
             public global::scala.collection.Iterator reverseIterator()
             {
-                return ase.reverseIterator(this);
+                return SeqLikeClass.reverseIterator(this);
             }
             public global::scala.collection.SeqViewLike.Transformed newDroppedWhile(global::scala.Function1 p)
             {
-                return asg.newDroppedWhile(this, p);
+                return SeqViewLikeClass.newDroppedWhile(this, p);
             }
             public global::scala.collection.Seq toSeq()
             {
-                return ase.toSeq(this);
+                return SeqLikeClass.toSeq(this);
             }
             public object min(global::scala.math.Ordering cmp)
             {
-                return atb.min(this, cmp);
+                return TraversableOnceClass.min(this, cmp);
             }
             public void copyToArray(object xs, int start, int len)
             {
-                akn.copyToArray(this, xs, start, len);
+                IterableLikeClass.copyToArray(this, xs, start, len);
             }
             public global::scala.collection.SeqViewLike.Transformed newReversed()
             {
-                return asg.newReversed(this);
+                return SeqViewLikeClass.newReversed(this);
             }
             public object flatMap(global::scala.Function1 f, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return atd.flatMap(this, f, bf);
+                return TraversableViewLikeClass.flatMap(this, f, bf);
             }
-            public object dropWhile(global::scala.Function1 p)
+            object global::scala.collection.TraversableLike.dropWhile(global::scala.Function1 p)
             {
                 return ((global::scala.collection.TraversableViewLike)this).dropWhile(p);
             }
@@ -477,11 +485,11 @@ namespace scala.collection
             }
             public global::scala.collection.Traversable toTraversable()
             {
-                return ata.toTraversable(this);
+                return TraversableLikeClass.toTraversable(this);
             }
             public global::scala.Function1 __n4b2c4340bde45b777fe322c1(global::scala.Function1 g)
             {
-                return aum.eyn(this, g);
+                return Function1Class.combineSpecialized23(this, g);
             }
             public object slice(int from, int until)
             {
@@ -489,7 +497,7 @@ namespace scala.collection
             }
             public global::scala.Function1 __n79df306a34e5c41904576311(global::scala.Function1 g)
             {
-                return aum.eyt(this, g);
+                return Function1Class.combineSpecialized24(this, g);
             }
             global::scala.collection.Traversable global::scala.collection.TraversableLike.thisCollection()
             {
@@ -497,15 +505,15 @@ namespace scala.collection
             }
             public int length()
             {
-                return global::scala.collection.SeqViewLike.abt.length(this);
+                return global::scala.collection.SeqViewLike.DroppedWhileClass.length(this);
             }
             public int lastIndexWhere(global::scala.Function1 p, int end)
             {
-                return ase.lastIndexWhere((global::scala.collection.SeqLike)this, p, end);
+                return SeqLikeClass.lastIndexWhere((global::scala.collection.SeqLike)this, p, end);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableViewLike.dropWhile(global::scala.Function1 p)
             {
-                return atd.dropWhile(this, p);
+                return TraversableViewLikeClass.dropWhile(this, p);
             }
             public global::scala.Function1 pred()
             {
@@ -513,23 +521,23 @@ namespace scala.collection
             }
             public global::scala.collection.Iterator sliding(int size)
             {
-                return akn.sliding((global::scala.collection.IterableLike)this, size);
+                return IterableLikeClass.sliding((global::scala.collection.IterableLike)this, size);
             }
             public global::scala.Function1 __n4f61cac262ccfb16f00eb44c(global::scala.Function1 g)
             {
-                return aum.eyr(this, g);
+                return Function1Class.combineSpecialized25(this, g);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableViewLike.takeWhile(global::scala.Function1 p)
             {
-                return atd.takeWhile(this, p);
+                return TraversableViewLikeClass.takeWhile(this, p);
             }
             public bool forall(global::scala.Function1 p)
             {
-                return akn.forall(this, p);
+                return IterableLikeClass.forall(this, p);
             }
             public global::scala.Option headOption()
             {
-                return ata.headOption(this);
+                return TraversableLikeClass.headOption(this);
             }
             public object take(int n)
             {
@@ -545,15 +553,15 @@ namespace scala.collection
             }
             public int indexOf(object elem, int from)
             {
-                return ase.indexOf((global::scala.collection.SeqLike)this, elem, from);
+                return SeqLikeClass.indexOf((global::scala.collection.SeqLike)this, elem, from);
             }
             public object foldRight(object z, global::scala.Function2 op)
             {
-                return akn.foldRight(this, z, op);
+                return IterableLikeClass.foldRight(this, z, op);
             }
             public global::scala.collection.Map groupBy(global::scala.Function1 f)
             {
-                return atd.groupBy(this, f);
+                return TraversableViewLikeClass.groupBy(this, f);
             }
             global::scala.collection.IterableView global::scala.collection.IterableLike.projection()
             {
@@ -561,7 +569,7 @@ namespace scala.collection
             }
             public global::scala.collection.immutable.Range indices()
             {
-                return ase.indices(this);
+                return SeqLikeClass.indices(this);
             }
             global::scala.collection.TraversableViewLike.Transformed global::scala.collection.TraversableViewLike.newTakenWhile(global::scala.Function1 p)
             {
@@ -569,131 +577,131 @@ namespace scala.collection
             }
             public object dropRight(int n)
             {
-                return akn.dropRight(this, n);
+                return IterableLikeClass.dropRight(this, n);
             }
             public global::scala.Function1 __n4de406fb007881a514ef2475(global::scala.Function1 g)
             {
-                return aum.eyg(this, g);
+                return Function1Class.combineSpecialized26(this, g);
             }
             public void copyToArray(object xs, int start)
             {
-                atb.copyToArray((global::scala.collection.TraversableOnce)this, xs, start);
+                TraversableOnceClass.copyToArray((global::scala.collection.TraversableOnce)this, xs, start);
             }
             public global::scala.Option firstOption()
             {
-                return akn.firstOption(this);
+                return IterableLikeClass.firstOption(this);
             }
             public global::scala.collection.SeqViewLike.Transformed newSliced(int _from, int _until)
             {
-                return asg.newSliced(this, _from, _until);
+                return SeqViewLikeClass.newSliced(this, _from, _until);
             }
             public global::scala.collection.Iterator toIterator()
             {
-                return ata.toIterator(this);
+                return TraversableLikeClass.toIterator(this);
             }
             public string mkString()
             {
-                return atb.mkString((global::scala.collection.TraversableOnce)this);
+                return TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this);
             }
             public int __n723a8db6eaeea47f355e411f(double v1)
             {
-                return aum.eyd(this, v1);
+                return Function1Class.applyDoubleToInt(this, v1);
             }
             public object repr()
             {
-                return ata.repr(this);
+                return TraversableLikeClass.repr(this);
             }
             public global::scala.Function1 __nc2ac5d48c4368e9a488935d4(global::scala.Function1 g)
             {
-                return aum.eze(this, g);
+                return Function1Class.combineSpecialized27(this, g);
             }
             public global::scala.collection.SeqViewLike.Transformed newZipped(global::scala.collection.Iterable that)
             {
-                return asg.newZipped(this, that);
+                return SeqViewLikeClass.newZipped(this, that);
             }
             public global::scala.collection.mutable.Builder newBuilder()
             {
-                return atd.newBuilder(this);
+                return TraversableViewLikeClass.newBuilder(this);
             }
             public long __n5a0cee705c2210ebf37a02a7(long v1)
             {
-                return aum.eyu(this, v1);
+                return Function1Class.applyLongToLong(this, v1);
             }
             public global::scala.Option reduceRightOption(global::scala.Function2 op)
             {
-                return atb.reduceRightOption(this, op);
+                return TraversableOnceClass.reduceRightOption(this, op);
             }
             public global::scala.collection.Traversable transpose(global::scala.Function1 asTraversable)
             {
-                return global::scala.collection.generic.adi.transpose(this, asTraversable);
+                return global::scala.collection.generic.GenericTraversableTemplateClass.transpose(this, asTraversable);
             }
             public bool exists(global::scala.Function1 p)
             {
-                return akn.exists(this, p);
+                return IterableLikeClass.exists(this, p);
             }
             public object __n7bd1fb65cf01537da06ca72d(object z, global::scala.Function2 op)
             {
-                return atb.eur(this, z, op);
+                return TraversableOnceClass.symbolicFold2(this, z, op);
             }
             public global::scala.collection.SeqView projection()
             {
-                return ase.projection(this);
+                return SeqLikeClass.projection(this);
             }
             public object filterNot(global::scala.Function1 p)
             {
-                return ata.filterNot(this, p);
+                return TraversableLikeClass.filterNot(this, p);
             }
             public global::scala.Function1 __nfb4c328b3692a0c974d1b893(global::scala.Function1 g)
             {
-                return aum.eyc(this, g);
+                return Function1Class.combineSpecialized28(this, g);
             }
             public string mkString(string start, string sep, string end)
             {
-                return atb.mkString((global::scala.collection.TraversableOnce)this, start, sep, end);
+                return TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this, start, sep, end);
             }
             public int count(global::scala.Function1 p)
             {
-                return atb.count(this, p);
+                return TraversableOnceClass.count(this, p);
             }
             public object zip(global::scala.collection.Iterable that, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return akp.zip(this, that, bf);
+                return IterableViewLikeClass.zip(this, that, bf);
             }
             public bool hasDefiniteSize()
             {
-                return ata.hasDefiniteSize(this);
+                return TraversableLikeClass.hasDefiniteSize(this);
             }
             public bool endsWith(global::scala.collection.Seq that)
             {
-                return ase.endsWith(this, that);
+                return SeqLikeClass.endsWith(this, that);
             }
             public global::scala.Function1 __nb14d427ef9f33dd855c42bab(global::scala.Function1 g)
             {
-                return aum.eyq(this, g);
+                return Function1Class.combineSpecialized29(this, g);
             }
             public global::scala.Function1 __n6bd51072f1debcd6865d7c30(global::scala.Function1 g)
             {
-                return aum.eyx(this, g);
+                return Function1Class.combineSpecialized30(this, g);
             }
             public global::scala.Function1 lift()
             {
-                return ban.lift(this);
+                return PartialFunctionClass.lift(this);
             }
             public global::scala.Tuple2 partition(global::scala.Function1 p)
             {
-                return atd.partition(this, p);
+                return TraversableViewLikeClass.partition(this, p);
             }
             public global::scala.Tuple2 unzip(global::scala.Function1 asPair)
             {
-                return global::scala.collection.generic.adi.unzip(this, asPair);
+                return global::scala.collection.generic.GenericTraversableTemplateClass.unzip(this, asPair);
             }
             public int lastIndexOfSlice(global::scala.collection.Seq that)
             {
-                return ase.lastIndexOfSlice((global::scala.collection.SeqLike)this, that);
+                return SeqLikeClass.lastIndexOfSlice((global::scala.collection.SeqLike)this, that);
             }
             public global::scala.collection.SeqViewLike.Transformed newFlatMapped(global::scala.Function1 f)
             {
-                return asg.newFlatMapped(this, f);
+                return SeqViewLikeClass.newFlatMapped(this, f);
             }
             public global::scala.collection.SeqViewLike __n9443bd0119452c01bf70552c()
             {
@@ -701,19 +709,19 @@ namespace scala.collection
             }
             public bool __n74c547014e18bf6e1fffea82(long v1)
             {
-                return aum.exy(this, v1);
+                return Function1Class.applyLongToBoolean(this, v1);
             }
             global::scala.collection.SeqView global::scala.collection.SeqViewLike.intersect(global::scala.collection.Seq that)
             {
-                return asg.intersect(this, that);
+                return SeqViewLikeClass.intersect(this, that);
             }
             public bool __nf095ed948d434292d8e03182(int v1)
             {
-                return aum.eyz(this, v1);
+                return Function1Class.applyIntToBoolean(this, v1);
             }
             public global::scala.PartialFunction andThen(global::scala.Function1 k)
             {
-                return ban.andThen(this, k);
+                return PartialFunctionClass.andThen(this, k);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newFiltered(global::scala.Function1 p)
             {
@@ -721,31 +729,31 @@ namespace scala.collection
             }
             public global::scala.collection.SeqViewLike.Transformed newFiltered(global::scala.Function1 p)
             {
-                return asg.newFiltered(this, p);
+                return SeqViewLikeClass.newFiltered(this, p);
             }
             public global::scala.Tuple2 splitAt(int n)
             {
-                return atd.splitAt(this, n);
+                return TraversableViewLikeClass.splitAt(this, n);
             }
             public object collect(global::scala.PartialFunction pf, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return atd.collect(this, pf, bf);
+                return TraversableViewLikeClass.collect(this, pf, bf);
             }
             public bool isTraversableAgain()
             {
-                return ata.isTraversableAgain(this);
+                return TraversableLikeClass.isTraversableAgain(this);
             }
             public int prefixLength(global::scala.Function1 p)
             {
-                return ase.prefixLength(this, p);
+                return SeqLikeClass.prefixLength(this, p);
             }
             public object reduceLeft(global::scala.Function2 op)
             {
-                return atb.reduceLeft(this, op);
+                return TraversableOnceClass.reduceLeft(this, op);
             }
             public object padTo(int len, object elem, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return asg.padTo(this, len, elem, bf);
+                return SeqViewLikeClass.padTo(this, len, elem, bf);
             }
             global::scala.collection.TraversableViewLike.Transformed global::scala.collection.TraversableViewLike.newSliced(int _from, int _until)
             {
@@ -753,11 +761,11 @@ namespace scala.collection
             }
             public int lengthCompare(int len)
             {
-                return ase.lengthCompare(this, len);
+                return SeqLikeClass.lengthCompare(this, len);
             }
             public object __nca7d1c70e166d99a74874b18(object elem, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return asg.etj(this, elem, bf);
+                return SeqViewLikeClass.elementOperator2(this, elem, bf);
             }
             global::scala.collection.Iterable global::scala.collection.IterableLike.thisCollection()
             {
@@ -765,23 +773,23 @@ namespace scala.collection
             }
             public global::scala.collection.generic.GenericCompanion companion()
             {
-                return asc.companion(this);
+                return SeqClass.companion(this);
             }
-            public object init()
+            object global::scala.collection.TraversableLike.init()
             {
                 return ((global::scala.collection.TraversableViewLike)this).init();
             }
             public object last()
             {
-                return ata.last(this);
+                return TraversableLikeClass.last(this);
             }
             public int size()
             {
-                return ase.size(this);
+                return SeqLikeClass.size(this);
             }
             public global::scala.Function1 __nc8c69ad60b7a34077d5b52e2(global::scala.Function1 g)
             {
-                return aum.ezk(this, g);
+                return Function1Class.combineSpecialized1(this, g);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newZippedAll(global::scala.collection.Iterable that, object _thisElem, object _thatElem)
             {
@@ -789,11 +797,19 @@ namespace scala.collection
             }
             public double __n789df7b34ccca8c7b1bce7b5(double v1)
             {
-                return aum.ezg(this, v1);
+                return Function1Class.applyDoubleToDouble(this, v1);
             }
             public global::scala.collection.Iterator sliding(int size, int step)
             {
-                return akp.sliding(this, size, step);
+                return IterableViewLikeClass.sliding(this, size, step);
+            }
+            public global::scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
+            {
+                return this.cyv;
+            }
+            public override string ToString()
+            {
+                return global::scala.collection.TraversableViewLike.TransformedClass.toString(this);
             }
             #endregion
         }
@@ -811,34 +827,58 @@ namespace scala.collection
             private object czc;
             protected internal int czd;
             #endregion
+            #region Constructor
+            public ve(global::scala.collection.SeqViewLike outer, global::scala.Function1 predicate)
+            {
+                if (outer == null) throw new global::System.NullReferenceException();
+                this.cza = outer;
+                Function1Class.initialize(this);
+                PartialFunctionClass.initialize(this);
+                TraversableOnceClass.initialize(this);
+                TraversableLikeClass.initialize(this);
+                global::scala.collection.generic.GenericTraversableTemplateClass.initialize(this);
+                TraversableClass.initialize(this);
+                IterableLikeClass.initialize(this);
+                IterableClass.initialize(this);
+                SeqLikeClass.initialize(this);
+                SeqClass.initialize(this);
+                TraversableViewLikeClass.initialize(this);
+                IterableViewLikeClass.initialize(this);
+                SeqViewLikeClass.initialize(this);
+                global::scala.collection.TraversableViewLike.TransformedClass.initialize(this);
+                global::scala.collection.TraversableViewLike.TakenWhileClass.initialize(this);
+                global::scala.collection.SeqViewLike.TakenWhileClass.initialize(this);
+                this.cyz = predicate;
+            }
+            #endregion
             #region Forwarders
             global::scala.collection.TraversableView global::scala.collection.TraversableViewLike.take(int n)
             {
-                return atd.take(this, n);
+                return TraversableViewLikeClass.take(this, n);
             }
             public global::scala.collection.Seq thisSeq()
             {
-                return atd.thisSeq(this);
+                return TraversableViewLikeClass.thisSeq(this);
             }
             public object tail()
             {
-                return ata.tail(this);
+                return TraversableLikeClass.tail(this);
             }
-            public object reverse()
+            object global::scala.collection.SeqLike.reverse()
             {
                 return ((global::scala.collection.SeqViewLike)this).reverse();
             }
-            public object drop(int n)
+            object global::scala.collection.TraversableLike.drop(int n)
             {
                 return ((global::scala.collection.TraversableViewLike)this).drop(n);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableViewLike.drop(int n)
             {
-                return atd.drop(this, n);
+                return TraversableViewLikeClass.drop(this, n);
             }
             public bool contains(object elem)
             {
-                return ase.contains(this, elem);
+                return SeqLikeClass.contains(this, elem);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newTakenWhile(global::scala.Function1 p)
             {
@@ -846,7 +886,7 @@ namespace scala.collection
             }
             public global::scala.collection.SeqViewLike.Transformed newAppended(global::scala.collection.Traversable that)
             {
-                return asg.newAppended(this, that);
+                return SeqViewLikeClass.newAppended(this, that);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newForced(global::scala.Function0 xs)
             {
@@ -854,19 +894,19 @@ namespace scala.collection
             }
             public global::scala.Function1 __n04c479f68bcd71b3d0b5ec58(global::scala.Function1 g)
             {
-                return aum.ezj(this, g);
+                return Function1Class.combineSpecialized2(this, g);
             }
             public global::scala.Function1 __nb266df7aebf926cdd3013db9(global::scala.Function1 g)
             {
-                return aum.eyp(this, g);
+                return Function1Class.combineSpecialized3(this, g);
             }
             public void copyToArray(object xs)
             {
-                atb.copyToArray((global::scala.collection.TraversableOnce)this, xs);
+                TraversableOnceClass.copyToArray((global::scala.collection.TraversableOnce)this, xs);
             }
             public int lastIndexWhere(global::scala.Function1 p)
             {
-                return ase.lastIndexWhere((global::scala.collection.SeqLike)this, p);
+                return SeqLikeClass.lastIndexWhere((global::scala.collection.SeqLike)this, p);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newSliced(int _from, int _until)
             {
@@ -874,7 +914,7 @@ namespace scala.collection
             }
             public void copyToBuffer(global::scala.collection.mutable.Buffer dest)
             {
-                atb.copyToBuffer(this, dest);
+                TraversableOnceClass.copyToBuffer(this, dest);
             }
             global::scala.Function1 global::scala.Function1.andThen(global::scala.Function1 g)
             {
@@ -882,15 +922,15 @@ namespace scala.collection
             }
             public global::scala.collection.Iterator reversedElements()
             {
-                return ase.reversedElements(this);
+                return SeqLikeClass.reversedElements(this);
             }
             public object sortBy(global::scala.Function1 f, global::scala.math.Ordering ord)
             {
-                return ase.sortBy(this, f, ord);
+                return SeqLikeClass.sortBy(this, f, ord);
             }
             public global::scala.Function1 __nf2b7e2c6efa802723c32baa4(global::scala.Function1 g)
             {
-                return aum.ezb(this, g);
+                return Function1Class.combineSpecialized4(this, g);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableLike.view(int from, int until)
             {
@@ -898,15 +938,15 @@ namespace scala.collection
             }
             public bool nonEmpty()
             {
-                return atb.nonEmpty(this);
+                return TraversableOnceClass.nonEmpty(this);
             }
             public global::scala.collection.immutable.List reversed()
             {
-                return atb.reversed(this);
+                return TraversableOnceClass.reversed(this);
             }
             public object toArray(global::scala.reflect.ClassManifest manifest)
             {
-                return atb.toArray(this, manifest);
+                return TraversableOnceClass.toArray(this, manifest);
             }
             public global::scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
             {
@@ -914,67 +954,67 @@ namespace scala.collection
             }
             public bool containsSlice(global::scala.collection.Seq that)
             {
-                return ase.containsSlice(this, that);
+                return SeqLikeClass.containsSlice(this, that);
             }
             global::scala.collection.SeqView global::scala.collection.SeqViewLike.reverse()
             {
-                return asg.reverse(this);
+                return SeqViewLikeClass.reverse(this);
             }
             public object __n292ef0feb7bcbe716e093116(global::scala.collection.TraversableOnce xs, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return atd.eux(this, xs, bf);
+                return TraversableViewLikeClass.concat(this, xs, bf);
             }
             public int indexOfSlice(global::scala.collection.Seq that, int from)
             {
-                return ase.indexOfSlice((global::scala.collection.SeqLike)this, that, from);
+                return SeqLikeClass.indexOfSlice((global::scala.collection.SeqLike)this, that, from);
             }
             public global::scala.Option reduceLeftOption(global::scala.Function2 op)
             {
-                return atb.reduceLeftOption(this, op);
+                return TraversableOnceClass.reduceLeftOption(this, op);
             }
             public void __nfa3bde34619d97b1d14d218f(double v1)
             {
-                aum.eyk(this, v1);
+                Function1Class.applyDoubleToUnit(this, v1);
             }
             public object map(global::scala.Function1 f, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return atd.map(this, f, bf);
+                return TraversableViewLikeClass.map(this, f, bf);
             }
             public global::scala.collection.SeqViewLike.Transformed newMapped(global::scala.Function1 f)
             {
-                return asg.newMapped(this, f);
+                return SeqViewLikeClass.newMapped(this, f);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableViewLike.slice(int from, int until)
             {
-                return atd.slice(this, from, until);
+                return TraversableViewLikeClass.slice(this, from, until);
             }
             public global::scala.Option find(global::scala.Function1 p)
             {
-                return akn.find(this, p);
+                return IterableLikeClass.find(this, p);
             }
-            public object sorted(global::scala.math.Ordering ord)
+            object global::scala.collection.SeqLike.sorted(global::scala.math.Ordering ord)
             {
                 return ((global::scala.collection.SeqViewLike)this).sorted(ord);
             }
             public object reverseMap(global::scala.Function1 f, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return asg.reverseMap(this, f, bf);
+                return SeqViewLikeClass.reverseMap(this, f, bf);
             }
             public global::scala.collection.SeqViewLike.Transformed newTakenWhile(global::scala.Function1 p)
             {
-                return asg.newTakenWhile(this, p);
+                return SeqViewLikeClass.newTakenWhile(this, p);
             }
             public bool equalsWith(global::scala.collection.Seq that, global::scala.Function2 f)
             {
-                return ase.equalsWith(this, that, f);
+                return SeqLikeClass.equalsWith(this, that, f);
             }
             public global::scala.Function1 __n18b040c2e9cc452c35cee899(global::scala.Function1 g)
             {
-                return aum.ezh(this, g);
+                return Function1Class.combineSpecialized5(this, g);
             }
             public int lastIndexOfSlice(global::scala.collection.Seq that, int end)
             {
-                return ase.lastIndexOfSlice((global::scala.collection.SeqLike)this, that, end);
+                return SeqLikeClass.lastIndexOfSlice((global::scala.collection.SeqLike)this, that, end);
             }
             public object takeWhile(global::scala.Function1 p)
             {
@@ -982,7 +1022,7 @@ namespace scala.collection
             }
             public object scanRight(object z, global::scala.Function2 op, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return atd.scanRight(this, z, op, bf);
+                return TraversableViewLikeClass.scanRight(this, z, op, bf);
             }
             public object diff(global::scala.collection.Seq that)
             {
@@ -998,23 +1038,23 @@ namespace scala.collection
             }
             public int indexWhere(global::scala.Function1 p)
             {
-                return ase.indexWhere((global::scala.collection.SeqLike)this, p);
+                return SeqLikeClass.indexWhere((global::scala.collection.SeqLike)this, p);
             }
             public object head()
             {
-                return akn.head(this);
+                return IterableLikeClass.head(this);
             }
             public global::scala.collection.SeqViewLike.Transformed newPrepended(object elem)
             {
-                return asg.newPrepended(this, elem);
+                return SeqViewLikeClass.newPrepended(this, elem);
             }
             global::scala.collection.SeqView global::scala.collection.SeqViewLike.sorted(global::scala.math.Ordering ord)
             {
-                return asg.sorted(this, ord);
+                return SeqViewLikeClass.sorted(this, ord);
             }
             public override string ToString()
             {
-                return global::scala.collection.TraversableViewLike.asx.toString(this);
+                return global::scala.collection.TraversableViewLike.TransformedClass.toString(this);
             }
             global::scala.collection.IterableView global::scala.collection.IterableLike.view()
             {
@@ -1022,7 +1062,7 @@ namespace scala.collection
             }
             public global::scala.collection.Iterator reverseIterator()
             {
-                return ase.reverseIterator(this);
+                return SeqLikeClass.reverseIterator(this);
             }
             global::scala.collection.Traversable global::scala.collection.TraversableLike.toCollection(object repr)
             {
@@ -1030,27 +1070,27 @@ namespace scala.collection
             }
             public int __n720f5200538d897fdf605b54(long v1)
             {
-                return aum.eyl(this, v1);
+                return Function1Class.applyLongToInt(this, v1);
             }
             public double __nc302750ee71b112b9be7ff1d(long v1)
             {
-                return aum.eyh(this, v1);
+                return Function1Class.applyLongToDouble(this, v1);
             }
             public int __nd8c9ea3be0153456303f6547(int v1)
             {
-                return aum.ezm(this, v1);
+                return Function1Class.applyIntToInt(this, v1);
             }
             public object first()
             {
-                return akn.first(this);
+                return IterableLikeClass.first(this);
             }
             public global::scala.collection.Seq toCollection(object repr)
             {
-                return ase.toCollection(this, repr);
+                return SeqLikeClass.toCollection(this, repr);
             }
             public global::scala.collection.immutable.Set toSet()
             {
-                return atb.toSet(this);
+                return TraversableOnceClass.toSet(this);
             }
             public object intersect(global::scala.collection.Seq that)
             {
@@ -1058,7 +1098,7 @@ namespace scala.collection
             }
             public global::scala.Option lastOption()
             {
-                return ata.lastOption(this);
+                return TraversableLikeClass.lastOption(this);
             }
             global::scala.collection.TraversableViewLike.Transformed global::scala.collection.TraversableViewLike.newFiltered(global::scala.Function1 p)
             {
@@ -1066,11 +1106,11 @@ namespace scala.collection
             }
             public global::scala.collection.mutable.StringBuilder addString(global::scala.collection.mutable.StringBuilder b, string sep)
             {
-                return atb.addString((global::scala.collection.TraversableOnce)this, b, sep);
+                return TraversableOnceClass.addString((global::scala.collection.TraversableOnce)this, b, sep);
             }
             public global::scala.collection.Iterable toIterable()
             {
-                return akn.toIterable(this);
+                return IterableLikeClass.toIterable(this);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newFlatMapped(global::scala.Function1 f)
             {
@@ -1078,7 +1118,7 @@ namespace scala.collection
             }
             public void @foreach(global::scala.Function1 f)
             {
-                global::scala.collection.TraversableViewLike.asw.@foreach(this, f);
+                global::scala.collection.TraversableViewLike.TakenWhileClass.@foreach(this, f);
             }
             public int len()
             {
@@ -1086,58 +1126,58 @@ namespace scala.collection
                 lock (this)
                 if ((czd & 1) == 0)
                 {
-                    this.czb = global::scala.collection.SeqViewLike.asu.len(this);
+                    this.czb = global::scala.collection.SeqViewLike.TakenWhileClass.len(this);
                     czd |= 1;
                 };
                 return this.czb;
             }
             public global::scala.Function1 __n1685126eac391c7e24398181(global::scala.Function1 g)
             {
-                return aum.eyw(this, g);
+                return Function1Class.combineSpecialized6(this, g);
             }
             public bool sameElements(global::scala.collection.Iterable that)
             {
-                return akn.sameElements(this, that);
+                return IterableLikeClass.sameElements(this, that);
             }
             public string mkString(string sep)
             {
-                return atb.mkString((global::scala.collection.TraversableOnce)this, sep);
+                return TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this, sep);
             }
             public bool isDefinedAt(int idx)
             {
-                return ase.isDefinedAt(this, idx);
+                return SeqLikeClass.isDefinedAt(this, idx);
             }
             public object zipAll(global::scala.collection.Iterable that, object thisElem, object thatElem, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return akp.zipAll(this, that, thisElem, thatElem, bf);
+                return IterableViewLikeClass.zipAll(this, that, thisElem, thatElem, bf);
             }
             public long __nc9a785020a9bb1d03ca76aa5(int v1)
             {
-                return aum.exz(this, v1);
+                return Function1Class.applyIntToLong(this, v1);
             }
             public void __n24f32eb4873f4e01c315570e(long v1)
             {
-                aum.ezo(this, v1);
+                Function1Class.applyLongToUnit(this, v1);
             }
             public global::scala.Function1 __n4964cd8302df191af6c3bb4d(global::scala.Function1 g)
             {
-                return aum.ezf(this, g);
+                return Function1Class.combineSpecialized7(this, g);
             }
             public object __n2fde871cba49c75484322257(object z, global::scala.Function2 op)
             {
-                return atb.eus(this, z, op);
+                return TraversableOnceClass.symbolicFold1(this, z, op);
             }
             public object product(global::scala.math.Numeric num)
             {
-                return atb.product(this, num);
+                return TraversableOnceClass.product(this, num);
             }
             public object scanLeft(object z, global::scala.Function2 op, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return atd.scanLeft(this, z, op, bf);
+                return TraversableViewLikeClass.scanLeft(this, z, op, bf);
             }
             public void __nf640b9bcacc481d7dd411358(int v1)
             {
-                aum.ezn(this, v1);
+                Function1Class.applyIntToUnit(this, v1);
             }
             global::scala.collection.TraversableViewLike.Transformed global::scala.collection.TraversableViewLike.newAppended(global::scala.collection.Traversable that)
             {
@@ -1145,19 +1185,19 @@ namespace scala.collection
             }
             public global::scala.PartialFunction orElse(global::scala.PartialFunction that)
             {
-                return ban.orElse(this, that);
+                return PartialFunctionClass.orElse(this, that);
             }
             public object sum(global::scala.math.Numeric num)
             {
-                return atb.sum(this, num);
+                return TraversableOnceClass.sum(this, num);
             }
             public global::scala.collection.Iterator grouped(int size)
             {
-                return akp.grouped(this, size);
+                return IterableViewLikeClass.grouped(this, size);
             }
             public global::scala.Function1 __n9a000eb5b0d93f7d95d9f022(global::scala.Function1 g)
             {
-                return aum.exx(this, g);
+                return Function1Class.combineSpecialized8(this, g);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newAppended(global::scala.collection.Traversable that)
             {
@@ -1165,7 +1205,7 @@ namespace scala.collection
             }
             public object sortWith(global::scala.Function2 lt)
             {
-                return ase.sortWith(this, lt);
+                return SeqLikeClass.sortWith(this, lt);
             }
             public object apply(object v1)
             {
@@ -1177,7 +1217,7 @@ namespace scala.collection
             }
             public override int GetHashCode()
             {
-                return ase.hashCode(this);
+                return SeqLikeClass.hashCode(this);
             }
             public object underlying()
             {
@@ -1185,7 +1225,7 @@ namespace scala.collection
                 lock (this)
                 if ((czd & 4) == 0)
                 {
-                    this.czc = global::scala.collection.TraversableViewLike.asx.underlying(this);
+                    this.czc = global::scala.collection.TraversableViewLike.TransformedClass.underlying(this);
                     czd |= 4;
                 };
                 return this.czc;
@@ -1196,11 +1236,35 @@ namespace scala.collection
             }
             public global::scala.collection.SeqView view(int from, int until)
             {
-                return ase.view((global::scala.collection.SeqLike)this, from, until);
+                return SeqLikeClass.view((global::scala.collection.SeqLike)this, from, until);
             }
             public global::scala.collection.Traversable flatten(global::scala.Function1 asTraversable)
             {
-                return global::scala.collection.generic.adi.flatten(this, asTraversable);
+                return global::scala.collection.generic.GenericTraversableTemplateClass.flatten(this, asTraversable);
+            }
+            public global::scala.Function1 pred()
+            {
+                return this.cyz;
+            }
+            public global::scala.collection.Iterator iterator()
+            {
+                return global::scala.collection.SeqViewLike.TakenWhileClass.iterator(this);
+            }
+            public int length()
+            {
+                return global::scala.collection.SeqViewLike.TakenWhileClass.length(this);
+            }
+            public object apply(int idx)
+            {
+                return global::scala.collection.SeqViewLike.TakenWhileClass.apply(this, idx);
+            }
+            public string stringPrefix()
+            {
+                return global::scala.collection.TraversableViewLike.TakenWhileClass.stringPrefix(this);
+            }
+            public override bool Equals(object that)
+            {
+                return SeqLikeClass.equals(this, that);
             }
             #endregion
         }
