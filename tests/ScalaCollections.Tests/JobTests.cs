@@ -268,7 +268,7 @@ namespace ScalaCollections.Tests
             Assert.Equal(new object[] { 1, 1, 2, 2 }, array);
             scala.collection.mutable.Buffer buffer = new scala.collection.mutable.Buffer();
             v.copyToBuffer(buffer);
-            Assert.Equal(3, buffer.length());
+            Assert.Equal("ArrayBuffer(1, 2, 2)", buffer.ToString());
             Assert.Equal("<1|2|2>", v.mkString("<", "|", ">"));
             Assert.Equal("122", v.mkString());
             Assert.Equal("x1,2,2", v.addString(new scala.collection.mutable.StringBuilder().append("x"), ",").ToString());

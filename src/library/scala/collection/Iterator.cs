@@ -20,10 +20,4 @@ namespace scala.collection
             return elems.Current;
         }
     }
-
-    public abstract class Map
-    {
-        public abstract Option get(object key);
-        public abstract int size();
-    }
 }

@@ -58,7 +58,6 @@ namespace scala.collection.immutable
             }
         }
         public override Option get(object key) { return values.TryGetValue(key, out object v) ? new Some(v) : None.MODULE; }
-        public override int size() { return keys.Count; }
         public override string ToString() { return "Map(" + string.Join(", ", keys.Select(k => k + " -> " + values[k])) + ")"; }
     }
 
@@ -68,7 +67,6 @@ namespace scala.collection.immutable
         private readonly HashSet<object> members = new HashSet<object>();
         public Set(IEnumerable<object> xs) { foreach (object x in xs) if (members.Add(x)) elems.Add(x); }
         public bool contains(object elem) { return members.Contains(elem); }
-        public int size() { return elems.Count; }
         public override string ToString() { return "Set(" + string.Join(", ", elems) + ")"; }
     }
 

@@ -13,9 +13,7 @@ namespace scala.collection.mutable
     {
         private readonly List<object> elems = new List<object>();
         public void append(object elem) { elems.Add(elem); }
-        public object apply(int idx) { return elems[idx]; }
-        public int length() { return elems.Count; }
-        public override string ToString() { return "Buffer(" + string.Join(", ", elems) + ")"; }
+        public override string ToString() { return "ArrayBuffer(" + string.Join(", ", elems) + ")"; }
     }
 
     public sealed class IndexedSeq
@@ -23,8 +21,7 @@ namespace scala.collection.mutable
         private readonly object[] elems;
         public IndexedSeq(object[] elems) { this.elems = elems; }
         public object apply(int idx) { return elems[idx]; }
-        public int length() { return elems.Length; }
-        public override string ToString() { return "IndexedSeq(" + string.Join(", ", elems) + ")"; }
+        public override string ToString() { return "ArrayBuffer(" + string.Join(", ", elems) + ")"; }
     }
 
     public sealed class StringBuilder

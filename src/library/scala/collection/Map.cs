@@ -1,0 +1,7 @@
+namespace scala.collection
+{
+    public abstract class Map
+    {
+        public abstract Option get(object key);
+    }
+}
