@@ -99,7 +99,7 @@ namespace scala.collection
                 elems = xs;
                 initializeTraits(this);
             }
-            public Seq forced()
+            private Seq forced()
             {
                 if ((bitmap & 1) == 0) {
                     lock (this) {
