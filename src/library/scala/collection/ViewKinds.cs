@@ -39,7 +39,7 @@ namespace scala.collection
         public static class FilteredClass
         {
             public static void initialize(TraversableViewLike.Filtered self) { }
-            public static void @foreach(TraversableViewLike.Filtered self, Function1 f) { self.__n7195070751b6dee2981011f6().@foreach(new Function1Delegate(x => Convert.ToBoolean(self.pred().apply(x)) ? f.apply(x) : null)); }
+            public static void @foreach(TraversableViewLike.Filtered self, Function1 f) { self.__n7195070751b6dee2981011f6().@foreach(new Function1Delegate(x => TraversableOnceClass.test(self.pred(), x) ? f.apply(x) : null)); }
             public static string stringPrefix(TraversableViewLike.Filtered self) { return self.__n7195070751b6dee2981011f6().stringPrefix() + "F"; }
         }
 
@@ -50,7 +50,7 @@ namespace scala.collection
             {
                 bool go = false;
                 self.__ndeb0b1f5317c89fbab2c06da().@foreach(new Function1Delegate(x => {
-                    if (!go && !Convert.ToBoolean(self.pred().apply(x))) go = true;
+                    if (!go && !TraversableOnceClass.test(self.pred(), x)) go = true;
                     return go ? f.apply(x) : null;
                 }));
             }
@@ -62,7 +62,7 @@ namespace scala.collection
             public static void initialize(TraversableViewLike.TakenWhile self) { }
             public static void @foreach(TraversableViewLike.TakenWhile self, Function1 f)
             {
-                foreach (object x in TraversableOnceClass.each(self.__nf3ef4df05a3fc550cf1fe295()).TakeWhile(x => Convert.ToBoolean(self.pred().apply(x)))) f.apply(x);
+                foreach (object x in TraversableOnceClass.each(self.__nf3ef4df05a3fc550cf1fe295()).TakeWhile(x => TraversableOnceClass.test(self.pred(), x))) f.apply(x);
             }
             public static string stringPrefix(TraversableViewLike.TakenWhile self) { return self.__nf3ef4df05a3fc550cf1fe295().stringPrefix() + "T"; }
         }
@@ -85,13 +85,13 @@ namespace scala.collection
         public static class FilteredClass
         {
             public static void initialize(IterableViewLike.Filtered self) { }
-            public static Iterator iterator(IterableViewLike.Filtered self) { return new Iterator(TraversableOnceClass.each(self.__n956a55b03ed94f319f6a3f44()).Where(x => Convert.ToBoolean(self.pred().apply(x)))); }
+            public static Iterator iterator(IterableViewLike.Filtered self) { return new Iterator(TraversableOnceClass.each(self.__n956a55b03ed94f319f6a3f44()).Where(x => TraversableOnceClass.test(self.pred(), x))); }
         }
 
         public static class DroppedWhileClass
         {
             public static void initialize(IterableViewLike.DroppedWhile self) { }
-            public static Iterator iterator(IterableViewLike.DroppedWhile self) { return new Iterator(TraversableOnceClass.each(self.__n3c34a56b079d696144665620()).SkipWhile(x => Convert.ToBoolean(self.pred().apply(x)))); }
+            public static Iterator iterator(IterableViewLike.DroppedWhile self) { return new Iterator(TraversableOnceClass.each(self.__n3c34a56b079d696144665620()).SkipWhile(x => TraversableOnceClass.test(self.pred(), x))); }
         }
     }
 
@@ -185,7 +185,7 @@ namespace scala.collection
             public static int[] index(SeqViewLike.Filtered self)
             {
                 SeqViewLike xs = self.__n739eab0f3cc71b4c4ff1c7db();
-                return Enumerable.Range(0, xs.length()).Where(i => Convert.ToBoolean(self.pred().apply(xs.apply(i)))).ToArray();
+                return Enumerable.Range(0, xs.length()).Where(i => TraversableOnceClass.test(self.pred(), xs.apply(i))).ToArray();
             }
             public static int length(SeqViewLike.Filtered self) { return self.index().Length; }
             public static object apply(SeqViewLike.Filtered self, int idx) { return self.__n739eab0f3cc71b4c4ff1c7db().apply(self.index()[idx]); }
@@ -210,7 +210,7 @@ namespace scala.collection
                 int[] index = self.index();
                 int i = Array.BinarySearch(index, idx);
                 if (i < 0) i = ~i - 1;
-                while (index[i + 1] == idx && index[i] == idx) i++;
+                while (index[i + 1] <= idx) i++;
                 return row(self, outer(self).apply(i)).apply(idx - index[i]);
             }
             public static string stringPrefix(SeqViewLike.FlatMapped self) { return outer(self).stringPrefix() + "N"; }
