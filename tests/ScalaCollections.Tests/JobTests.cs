@@ -230,6 +230,8 @@ namespace ScalaCollections.Tests
             Assert.Same(None.MODULE, V().reduceLeftOption(minus));
             Assert.Equal(6, v.sum(new Numeric()));
             Assert.Equal(7.5, V(1, 2.5, 3L).product(new Numeric()));
+            Assert.Equal(3.75f, V(1.5f, 2.5f).product(new Numeric()));
+            Assert.Equal(0.3m, V(0.1m, 0.2m).sum(new Numeric()));
             Assert.Equal(1, v.min(new Ordering()));
             Assert.Equal(3, v.max(new Ordering()));
             Assert.Equal(2, v.count(P(x => x > 1)));

@@ -14,20 +14,21 @@ namespace scala.collection
         internal static Seq toSeqOf(TraversableOnce xs) { return xs as Seq ?? TraversableOnceClass.toList(xs); }
 
         /// <summary>How many of each element <paramref name="that"/> holds, for the multiset diff and intersect.</summary>
-        private static Dictionary<object, int> occurrences(Seq that)
+        private static Dictionary<ValueTuple<object>, int> occurrences(Seq that)
         {
-            Dictionary<object, int> counts = new Dictionary<object, int>();
-            foreach (object x in each(that)) counts[x] = counts.GetValueOrDefault(x) + 1;
+            Dictionary<ValueTuple<object>, int> counts = new Dictionary<ValueTuple<object>, int>();
+            foreach (object x in each(that)) counts[ValueTuple.Create(x)] = counts.GetValueOrDefault(ValueTuple.Create(x)) + 1;
             return counts;
         }
 
         private static IEnumerable<object> multiset(SeqLike self, Seq that, bool keepShared)
         {
-            Dictionary<object, int> counts = occurrences(that);
+            Dictionary<ValueTuple<object>, int> counts = occurrences(that);
             foreach (object x in each(self))
             {
-                bool shared = counts.GetValueOrDefault(x) > 0;
-                if (shared) counts[x]--;
+                ValueTuple<object> key = ValueTuple.Create(x);
+                bool shared = counts.GetValueOrDefault(key) > 0;
+                if (shared) counts[key]--;
                 if (shared == keepShared) yield return x;
             }
         }

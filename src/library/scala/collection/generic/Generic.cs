@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 
 namespace scala.collection.generic
@@ -27,6 +28,7 @@ namespace scala.collection.generic
         {
             Seq[] rows = TraversableOnceClass.each(self).Select(x => row(asTraversable, x)).ToArray();
             int width = rows.Length == 0 ? 0 : rows[0].length();
+            if (rows.Any(r => r.length() != width)) throw new ArgumentException("transpose requires all collections have the same size");
             return immutable.List.fromEnumerable(Enumerable.Range(0, width).Select(i => (object)immutable.List.fromEnumerable(rows.Select(r => r.apply(i)))));
         }
         public static Tuple2 unzip(GenericTraversableTemplate self, Function1 asPair)
