@@ -296,7 +296,7 @@ namespace ScalaCollections.Tests
             Assert.False(andThen.isDefinedAt(3));
             Assert.Equal(30, f.andThen(F(x => (int)x * 10)).apply(2));
             Assert.Equal(3, v.compose(F(x => (int)x - 1)).apply(3));
-            SeqViewLike.us all = (SeqViewLike.us)v.filter(P(x => true));
+            SeqViewLike.FilteredView all = (SeqViewLike.FilteredView)v.filter(P(x => true));
             Assert.Equal(3, all.__nd8c9ea3be0153456303f6547(2));
             Assert.True(all.__nf095ed948d434292d8e03182(1));
             Assert.Equal(2L, all.__nc9a785020a9bb1d03ca76aa5(1));

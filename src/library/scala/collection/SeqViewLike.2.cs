@@ -4,14 +4,14 @@ namespace scala.collection
 {
 	public partial interface SeqViewLike : scala.collection.SeqLike, scala.collection.Seq, scala.collection.IterableView, scala.ScalaObject, scala.collection.IterableViewLike
 	{
-		public sealed partial class un : scala.collection.SeqViewLike.FlatMapped
+		public sealed partial class FlatMappedView : scala.collection.SeqViewLike.FlatMapped
 		{
 			private scala.Function1 mappingFunction;
 			private scala.collection.SeqViewLike outerView;
 			private int[] indexCache;
 			private object underlyingCache;
 			protected internal int initFlags;
-			public un(scala.collection.SeqViewLike a, scala.Function1 b)
+			public FlatMappedView(scala.collection.SeqViewLike a, scala.Function1 b)
 			{
 				if (a == null)
 				{
@@ -140,7 +140,7 @@ namespace scala.collection
 		}
 
 		[scala.runtime.SymtabAttribute]
-		public sealed class us : scala.collection.SeqViewLike.Filtered
+		public sealed class FilteredView : scala.collection.SeqViewLike.Filtered
 		{
 			private scala.Function1 predicate;
 			private scala.collection.SeqViewLike outerView;
@@ -1009,7 +1009,7 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.toSeq(this);
 			}
 
-			public us(scala.collection.SeqViewLike a, scala.Function1 b)
+			public FilteredView(scala.collection.SeqViewLike a, scala.Function1 b)
 			{
 				if (a == null)
 				{
@@ -1463,7 +1463,7 @@ namespace scala.collection
 		}
 
 		[scala.runtime.SymtabAttribute]
-		public sealed partial class uw : scala.collection.SeqViewLike.Sliced
+		public sealed partial class SlicedView : scala.collection.SeqViewLike.Sliced
 		{
 			private int sliceFrom;
 			private int sliceUntil;
@@ -1615,7 +1615,7 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.indexOfSlice((scala.collection.SeqLike)this, that, from);
 			}
 
-			public uw(scala.collection.SeqViewLike a, int b, int c)
+			public SlicedView(scala.collection.SeqViewLike a, int b, int c)
 			{
 				if (a == null)
 				{

@@ -75,11 +75,11 @@ namespace scala.collection
         public static SeqViewLike.Transformed newForced(SeqViewLike self, Function0 xs) { return new SeqViewLike.ForcedView(self, xs); }
         public static SeqViewLike.Transformed newAppended(SeqViewLike self, Traversable that) { return new SeqViewLike.AppendedView(self, that); }
         public static SeqViewLike.Transformed newMapped(SeqViewLike self, Function1 f) { return new SeqViewLike.MappedView(self, f); }
-        public static SeqViewLike.Transformed newFlatMapped(SeqViewLike self, Function1 f) { return new SeqViewLike.un(self, f); }
-        public static SeqViewLike.Transformed newFiltered(SeqViewLike self, Function1 p) { return new SeqViewLike.us(self, p); }
-        public static SeqViewLike.Transformed newSliced(SeqViewLike self, int _from, int _until) { return new SeqViewLike.uw(self, _from, _until); }
-        public static SeqViewLike.Transformed newDroppedWhile(SeqViewLike self, Function1 p) { return new SeqViewLike.vd(self, p); }
-        public static SeqViewLike.Transformed newTakenWhile(SeqViewLike self, Function1 p) { return new SeqViewLike.ve(self, p); }
+        public static SeqViewLike.Transformed newFlatMapped(SeqViewLike self, Function1 f) { return new SeqViewLike.FlatMappedView(self, f); }
+        public static SeqViewLike.Transformed newFiltered(SeqViewLike self, Function1 p) { return new SeqViewLike.FilteredView(self, p); }
+        public static SeqViewLike.Transformed newSliced(SeqViewLike self, int _from, int _until) { return new SeqViewLike.SlicedView(self, _from, _until); }
+        public static SeqViewLike.Transformed newDroppedWhile(SeqViewLike self, Function1 p) { return new SeqViewLike.DroppedWhileView(self, p); }
+        public static SeqViewLike.Transformed newTakenWhile(SeqViewLike self, Function1 p) { return new SeqViewLike.TakenWhileView(self, p); }
         public static SeqViewLike.Transformed newZipped(SeqViewLike self, Iterable that) { return new SeqViewLike.ZippedView(self, that); }
         public static SeqViewLike.Transformed newZippedAll(SeqViewLike self, Iterable that, object _thisElem, object _thatElem) { return new SeqViewLike.ZippedAllView(self, that, _thisElem, _thatElem); }
         public static SeqViewLike.Transformed newReversed(SeqViewLike self) { return new SeqViewLike.ReversedView(self); }

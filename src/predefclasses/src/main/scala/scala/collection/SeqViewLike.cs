@@ -3,8 +3,8 @@ namespace scala.collection
     #region Interface SeqViewLike
     public partial interface SeqViewLike : SeqLike, Seq, IterableView, ScalaObject, IterableViewLike
     {
-        #region Sealed Class vd
-        public sealed partial class vd : global::scala.collection.SeqViewLike.DroppedWhile
+        #region Sealed Class DroppedWhileView
+        public sealed partial class DroppedWhileView : global::scala.collection.SeqViewLike.DroppedWhile
         {
             #region Parameter Fields
             private global::scala.Function1 cyu;
@@ -15,7 +15,7 @@ namespace scala.collection
             protected internal int cyy;
             #endregion
             #region Constructor
-            public vd(global::scala.collection.SeqViewLike outer, global::scala.Function1 predicate)
+            public DroppedWhileView(global::scala.collection.SeqViewLike outer, global::scala.Function1 predicate)
             {
                 if (outer == null) throw new global::System.NullReferenceException();
                 this.cyv = outer;
@@ -814,9 +814,9 @@ namespace scala.collection
             #endregion
         }
         #endregion
-        #region Sealed Class ve
+        #region Sealed Class TakenWhileView
         [global::scala.runtime.SymtabAttribute]
-        public sealed partial class ve : global::scala.collection.SeqViewLike.TakenWhile
+        public sealed partial class TakenWhileView : global::scala.collection.SeqViewLike.TakenWhile
         {
             #region Parameter Fields
             private global::scala.Function1 cyz;
@@ -828,7 +828,7 @@ namespace scala.collection
             protected internal int czd;
             #endregion
             #region Constructor
-            public ve(global::scala.collection.SeqViewLike outer, global::scala.Function1 predicate)
+            public TakenWhileView(global::scala.collection.SeqViewLike outer, global::scala.Function1 predicate)
             {
                 if (outer == null) throw new global::System.NullReferenceException();
                 this.cza = outer;
