@@ -11,13 +11,13 @@ namespace scala.collection
 			private int[] indexCache;
 			private object underlyingCache;
 			protected internal int initFlags;
-			public FlatMappedView(scala.collection.SeqViewLike a, scala.Function1 b)
+			public FlatMappedView(scala.collection.SeqViewLike outer, scala.Function1 mapping)
 			{
-				if (a == null)
+				if (outer == null)
 				{
 					throw new System.NullReferenceException();
 				}
-				this.outerView = a;
+				this.outerView = outer;
 				scala.Function1Class.initialize(this);
 				scala.PartialFunctionClass.initialize(this);
 				scala.collection.TraversableOnceClass.initialize(this);
@@ -33,7 +33,7 @@ namespace scala.collection
 				scala.collection.SeqViewLikeClass.initialize(this);
 				scala.collection.TraversableViewLike.TransformedClass.initialize(this);
 				scala.collection.SeqViewLike.FlatMappedClass.initialize(this);
-				this.mappingFunction = b;
+				this.mappingFunction = mapping;
 			}
 
 			public scala.Function1 mapping()
@@ -1009,13 +1009,13 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.toSeq(this);
 			}
 
-			public FilteredView(scala.collection.SeqViewLike a, scala.Function1 b)
+			public FilteredView(scala.collection.SeqViewLike outer, scala.Function1 predicate)
 			{
-				if (a == null)
+				if (outer == null)
 				{
 					throw new System.NullReferenceException();
 				}
-				this.outerView = a;
+				this.outerView = outer;
 				scala.Function1Class.initialize(this);
 				scala.PartialFunctionClass.initialize(this);
 				scala.collection.TraversableOnceClass.initialize(this);
@@ -1033,7 +1033,7 @@ namespace scala.collection
 				scala.collection.TraversableViewLike.FilteredClass.initialize(this);
 				scala.collection.IterableViewLike.FilteredClass.initialize(this);
 				scala.collection.SeqViewLike.FilteredClass.initialize(this);
-				this.predicate = b;
+				this.predicate = predicate;
 			}
 
 			public object min(scala.math.Ordering cmp)
@@ -1615,13 +1615,13 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.indexOfSlice((scala.collection.SeqLike)this, that, from);
 			}
 
-			public SlicedView(scala.collection.SeqViewLike a, int b, int c)
+			public SlicedView(scala.collection.SeqViewLike outer, int from, int until)
 			{
-				if (a == null)
+				if (outer == null)
 				{
 					throw new System.NullReferenceException();
 				}
-				this.outerView = a;
+				this.outerView = outer;
 				scala.Function1Class.initialize(this);
 				scala.PartialFunctionClass.initialize(this);
 				scala.collection.TraversableOnceClass.initialize(this);
@@ -1637,8 +1637,8 @@ namespace scala.collection
 				scala.collection.SeqViewLikeClass.initialize(this);
 				scala.collection.TraversableViewLike.TransformedClass.initialize(this);
 				scala.collection.SeqViewLike.SlicedClass.initialize(this);
-				this.sliceFrom = b;
-				this.sliceUntil = c;
+				this.sliceFrom = from;
+				this.sliceUntil = until;
 			}
 
 			public int from()

@@ -7,13 +7,13 @@ namespace scala.collection
     {
         public sealed partial class PatchedView : SeqViewLike.Patched {
             
-            private int csw;
-            private Seq csx;
-            private int csy;
-            private SeqViewLike csz;
+            private int patchFrom;
+            private Seq patchSeq;
+            private int replacedCount;
+            private SeqViewLike outerView;
             private object underlyingValue;
             protected internal int bitmap;
-            public SeqViewLike __n6381973fb1fcf67b970e6a1a() { return csz; }
+            public SeqViewLike __n6381973fb1fcf67b970e6a1a() { return outerView; }
             public bool isEmpty() { return IterableLikeClass.isEmpty(this); }
             public Seq thisCollection() { return SeqLikeClass.thisCollection(this); }
             public TraversableView init() { return TraversableViewLikeClass.init(this); }
@@ -40,7 +40,7 @@ namespace scala.collection
             public Object reduceRight(Function2 op) { return IterableLikeClass.reduceRight(this, op); }
             public SeqView diff(Seq that) { return SeqViewLikeClass.diff(this, that); }
             public Tuple2 span(Function1 p) { return TraversableViewLikeClass.span(this, p); }
-            public int replaced() { return csy; }
+            public int replaced() { return replacedCount; }
             public SeqView view() { return SeqLikeClass.view(this); }
             public string stringPrefix() { return SeqViewLike.PatchedClass.stringPrefix(this); }
             public Object patch(int from, Seq patch, int replaced, CanBuildFrom bf) { return SeqViewLikeClass.patch(this, from, patch, replaced, bf); }
@@ -65,7 +65,7 @@ namespace scala.collection
             public double __n64e87a3bca82d1cc1364ef9e(int v1) { return Function1Class.applyIntToDouble(this, v1); }
             public Function1 __n9af51d61006ba4783038c182(Function1 g) { return Function1Class.combineSpecialized20(this, g); }
             public Object foldLeft(object z, Function2 op) { return TraversableOnceClass.foldLeft(this, z, op); }
-            public Seq patch() { return csx; }
+            public Seq patch() { return patchSeq; }
             public long __n15c804c026e21aaf3eef4dd7(double v1) { return Function1Class.applyDoubleToLong(this, v1); }
             public override bool Equals(object that) { return SeqLikeClass.equals(this, that); }
             public scala.collection.immutable.Map toMap(scala.Predef.LessColonLess ev) { return TraversableOnceClass.toMap(this, ev); }
@@ -77,7 +77,7 @@ namespace scala.collection
                 if (outer == null) {
                     throw new NullReferenceException();
                 }
-                csz = outer;
+                outerView = outer;
                 Function1Class.initialize(this);
                 PartialFunctionClass.initialize(this);
                 TraversableOnceClass.initialize(this);
@@ -93,9 +93,9 @@ namespace scala.collection
                 SeqViewLikeClass.initialize(this);
                 TraversableViewLike.TransformedClass.initialize(this);
                 SeqViewLike.PatchedClass.initialize(this);
-                csw = from;
-                csx = patch;
-                csy = replaced;
+                patchFrom = from;
+                patchSeq = patch;
+                replacedCount = replaced;
             }
             TraversableViewLike.Transformed TraversableViewLike.newFlatMapped(Function1 f) { return ((SeqViewLike)this).newFlatMapped(f); }
             public SeqViewLike.Transformed newPatched(int _from, Seq _patch, int _replaced) { return SeqViewLikeClass.newPatched(this, _from, _patch, _replaced); }
@@ -142,7 +142,7 @@ namespace scala.collection
             public Option firstOption() { return IterableLikeClass.firstOption(this); }
             public SeqViewLike.Transformed newSliced(int _from, int _until) { return SeqViewLikeClass.newSliced(this, _from, _until); }
             public Iterator toIterator() { return TraversableLikeClass.toIterator(this); }
-            public int from() { return csw; }
+            public int from() { return patchFrom; }
             public String mkString() { return TraversableOnceClass.mkString(this); }
             public int __n723a8db6eaeea47f355e411f(double v1) { return Function1Class.applyDoubleToInt(this, v1); }
             public Object repr() { return TraversableLikeClass.repr(this); }
@@ -193,7 +193,7 @@ namespace scala.collection
             IterableViewLike.Transformed IterableViewLike.newZippedAll(Iterable that, Object _thisElem, Object _thatElem) { return ((SeqViewLike)this).newZippedAll(that, _thisElem, _thatElem); }
             public double __n789df7b34ccca8c7b1bce7b5(double v1) { return Function1Class.applyDoubleToDouble(this, v1); }
             public Iterator sliding(int size, int step) { return IterableViewLikeClass.sliding(this, size, step); }
-            public TraversableViewLike __nf3ef4df05a3fc550cf1fe295() { return csz; }
+            public TraversableViewLike __nf3ef4df05a3fc550cf1fe295() { return outerView; }
             public override String ToString() { return TraversableViewLike.TransformedClass.toString(this); }
             public override int GetHashCode() { return SeqLikeClass.hashCode(this); }
             public Object underlying() {

@@ -7,18 +7,18 @@ namespace scala.collection
         public sealed partial class DroppedWhileView : global::scala.collection.SeqViewLike.DroppedWhile
         {
             #region Parameter Fields
-            private global::scala.Function1 cyu;
+            private global::scala.Function1 predicate;
             #endregion
             #region Fields
-            private global::scala.collection.SeqViewLike cyv;
-            private object cyx;
-            protected internal int cyy;
+            private global::scala.collection.SeqViewLike outerView;
+            private object underlyingCache;
+            protected internal int initFlags;
             #endregion
             #region Constructor
             public DroppedWhileView(global::scala.collection.SeqViewLike outer, global::scala.Function1 predicate)
             {
                 if (outer == null) throw new global::System.NullReferenceException();
-                this.cyv = outer;
+                this.outerView = outer;
                 Function1Class.initialize(this);
                 PartialFunctionClass.initialize(this);
                 TraversableOnceClass.initialize(this);
@@ -36,7 +36,7 @@ namespace scala.collection
                 global::scala.collection.TraversableViewLike.DroppedWhileClass.initialize(this);
                 global::scala.collection.IterableViewLike.DroppedWhileClass.initialize(this);
                 global::scala.collection.SeqViewLike.DroppedWhileClass.initialize(this);
-                this.cyu = predicate;
+                this.predicate = predicate;
             }
             #endregion
             #region Forwarders
@@ -138,14 +138,14 @@ namespace scala.collection
             }
             public object underlying()
             {
-                if ((cyy & 4) == 0)
+                if ((initFlags & 4) == 0)
                 lock (this)
-                if ((cyy & 4) == 0)
+                if ((initFlags & 4) == 0)
                 {
-                    this.cyx = global::scala.collection.TraversableViewLike.TransformedClass.underlying(this);
-                    cyy |= 4;
+                    this.underlyingCache = global::scala.collection.TraversableViewLike.TransformedClass.underlying(this);
+                    initFlags |= 4;
                 };
-                return this.cyx;
+                return this.underlyingCache;
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newDroppedWhile(global::scala.Function1 p)
             {
@@ -161,7 +161,7 @@ namespace scala.collection
             }
             public global::scala.collection.IterableViewLike __n3c34a56b079d696144665620()
             {
-                return this.cyv;
+                return this.outerView;
             }
             public int indexWhere(global::scala.Function1 p, int from)
             {
@@ -337,7 +337,7 @@ namespace scala.collection
             }
             public global::scala.collection.TraversableViewLike __ndeb0b1f5317c89fbab2c06da()
             {
-                return this.cyv;
+                return this.outerView;
             }
             public global::scala.Function1 __n25f55488ec5d838d69450cd6(global::scala.Function1 g)
             {
@@ -517,7 +517,7 @@ namespace scala.collection
             }
             public global::scala.Function1 pred()
             {
-                return this.cyu;
+                return this.predicate;
             }
             public global::scala.collection.Iterator sliding(int size)
             {
@@ -705,7 +705,7 @@ namespace scala.collection
             }
             public global::scala.collection.SeqViewLike __n9443bd0119452c01bf70552c()
             {
-                return this.cyv;
+                return this.outerView;
             }
             public bool __n74c547014e18bf6e1fffea82(long v1)
             {
@@ -805,7 +805,7 @@ namespace scala.collection
             }
             public global::scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
             {
-                return this.cyv;
+                return this.outerView;
             }
             public override string ToString()
             {
@@ -819,19 +819,19 @@ namespace scala.collection
         public sealed partial class TakenWhileView : global::scala.collection.SeqViewLike.TakenWhile
         {
             #region Parameter Fields
-            private global::scala.Function1 cyz;
+            private global::scala.Function1 predicate;
             #endregion
             #region Fields
-            private global::scala.collection.SeqViewLike cza;
-            private int czb;
-            private object czc;
-            protected internal int czd;
+            private global::scala.collection.SeqViewLike outerView;
+            private int lenCache;
+            private object underlyingCache;
+            protected internal int initFlags;
             #endregion
             #region Constructor
             public TakenWhileView(global::scala.collection.SeqViewLike outer, global::scala.Function1 predicate)
             {
                 if (outer == null) throw new global::System.NullReferenceException();
-                this.cza = outer;
+                this.outerView = outer;
                 Function1Class.initialize(this);
                 PartialFunctionClass.initialize(this);
                 TraversableOnceClass.initialize(this);
@@ -848,7 +848,7 @@ namespace scala.collection
                 global::scala.collection.TraversableViewLike.TransformedClass.initialize(this);
                 global::scala.collection.TraversableViewLike.TakenWhileClass.initialize(this);
                 global::scala.collection.SeqViewLike.TakenWhileClass.initialize(this);
-                this.cyz = predicate;
+                this.predicate = predicate;
             }
             #endregion
             #region Forwarders
@@ -950,7 +950,7 @@ namespace scala.collection
             }
             public global::scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
             {
-                return this.cza;
+                return this.outerView;
             }
             public bool containsSlice(global::scala.collection.Seq that)
             {
@@ -1122,14 +1122,14 @@ namespace scala.collection
             }
             public int len()
             {
-                if ((czd & 1) == 0)
+                if ((initFlags & 1) == 0)
                 lock (this)
-                if ((czd & 1) == 0)
+                if ((initFlags & 1) == 0)
                 {
-                    this.czb = global::scala.collection.SeqViewLike.TakenWhileClass.len(this);
-                    czd |= 1;
+                    this.lenCache = global::scala.collection.SeqViewLike.TakenWhileClass.len(this);
+                    initFlags |= 1;
                 };
-                return this.czb;
+                return this.lenCache;
             }
             public global::scala.Function1 __n1685126eac391c7e24398181(global::scala.Function1 g)
             {
@@ -1221,14 +1221,14 @@ namespace scala.collection
             }
             public object underlying()
             {
-                if ((czd & 4) == 0)
+                if ((initFlags & 4) == 0)
                 lock (this)
-                if ((czd & 4) == 0)
+                if ((initFlags & 4) == 0)
                 {
-                    this.czc = global::scala.collection.TraversableViewLike.TransformedClass.underlying(this);
-                    czd |= 4;
+                    this.underlyingCache = global::scala.collection.TraversableViewLike.TransformedClass.underlying(this);
+                    initFlags |= 4;
                 };
-                return this.czc;
+                return this.underlyingCache;
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newDroppedWhile(global::scala.Function1 p)
             {
@@ -1244,7 +1244,7 @@ namespace scala.collection
             }
             public global::scala.Function1 pred()
             {
-                return this.cyz;
+                return this.predicate;
             }
             public global::scala.collection.Iterator iterator()
             {
