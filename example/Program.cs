@@ -22,14 +22,14 @@ public static class Program
         SeqView v = list.view();
         CanBuildFrom bf = v.companion();
         show("patched", v.patch(1, List.apply(9, 9), 2, bf));
-        show("prepended", v.__nff21525e9592127a0895fdc0(0, bf));
+        show("prepended", v.prepended(0, bf));
         show("filtered", v.filter(fn(x => (int)x % 2 == 0)));
         show("flat-mapped", v.flatMap(fn(x => List.apply(x, x)), bf));
         show("sliced", v.slice(1, 3));
         show("dropped-while", v.dropWhile(fn(x => (int)x < 3)));
         show("taken-while", v.takeWhile(fn(x => (int)x < 3)));
         show("mapped", v.map(fn(x => (int)x * 10), bf));
-        show("appended", v.__n292ef0feb7bcbe716e093116(List.apply(6, 7), bf));
+        show("appended", v.concat(List.apply(6, 7), bf));
         show("reversed", v.reverse());
         show("zipped", v.zip(List.apply("a", "b", "c"), bf));
         show("forced", v.diff(List.apply(2, 4)));

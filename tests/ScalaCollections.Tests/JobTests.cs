@@ -59,7 +59,7 @@ namespace ScalaCollections.Tests
         [Fact]
         public void Job03_Prepend()
         {
-            object prepended = V(1, 2).__nff21525e9592127a0895fdc0(0, Bf);
+            object prepended = V(1, 2).prepended(0, Bf);
             Check("0,1,2", prepended);
             Assert.Equal("SeqViewA(0, 1, 2)", prepended.ToString());
             Assert.Equal(2, ((SeqView)prepended).indexOf(2));
@@ -144,9 +144,9 @@ namespace ScalaCollections.Tests
         public void Job10_Append()
         {
             SeqView v = V(1, 2, 3);
-            Check("1,2,3,4", v.__n292ef0feb7bcbe716e093116(L(4), Bf));
-            Check("1,2,3,4", v.__nca7d1c70e166d99a74874b18(4, Bf));
-            Assert.Equal("SeqViewA(1, 2, 3, 4)", v.__nca7d1c70e166d99a74874b18(4, Bf).ToString());
+            Check("1,2,3,4", v.concat(L(4), Bf));
+            Check("1,2,3,4", v.appended(4, Bf));
+            Assert.Equal("SeqViewA(1, 2, 3, 4)", v.appended(4, Bf).ToString());
             Check("1,2,3,3,4", v.union(L(3, 4), Bf));
         }
 
@@ -221,8 +221,8 @@ namespace ScalaCollections.Tests
             Function2 minus = F2((a, b) => (int)a - (int)b);
             Assert.Equal(-6, v.foldLeft(0, minus));
             Assert.Equal(2, v.foldRight(0, minus));
-            Assert.Equal(-6, v.__n7bd1fb65cf01537da06ca72d(0, minus));
-            Assert.Equal(2, v.__n2fde871cba49c75484322257(0, minus));
+            Assert.Equal(-6, v.foldLeftOperator(0, minus));
+            Assert.Equal(2, v.foldRightOperator(0, minus));
             Assert.Equal(-4, v.reduceLeft(minus));
             Assert.Equal(2, v.reduceRight(minus));
             Assert.Equal(new Some(-4), v.reduceLeftOption(minus));
@@ -297,12 +297,12 @@ namespace ScalaCollections.Tests
             Assert.Equal(30, f.andThen(F(x => (int)x * 10)).apply(2));
             Assert.Equal(3, v.compose(F(x => (int)x - 1)).apply(3));
             SeqViewLike.FilteredView all = (SeqViewLike.FilteredView)v.filter(P(x => true));
-            Assert.Equal(3, all.__nd8c9ea3be0153456303f6547(2));
-            Assert.True(all.__nf095ed948d434292d8e03182(1));
-            Assert.Equal(2L, all.__nc9a785020a9bb1d03ca76aa5(1));
-            Assert.Equal(3.0, all.__nc302750ee71b112b9be7ff1d(2L));
-            Assert.Equal(30, all.__n9a000eb5b0d93f7d95d9f022(F(x => (int)x * 10)).apply(2));
-            Assert.Equal(3, all.__n6bd51072f1debcd6865d7c30(F(x => (int)x - 1)).apply(3));
+            Assert.Equal(3, all.applyIntToInt(2));
+            Assert.True(all.applyIntToBoolean(1));
+            Assert.Equal(2L, all.applyIntToLong(1));
+            Assert.Equal(3.0, all.applyLongToDouble(2L));
+            Assert.Equal(30, all.andThenIntToInt(F(x => (int)x * 10)).apply(2));
+            Assert.Equal(3, all.composeIntToInt(F(x => (int)x - 1)).apply(3));
         }
     }
 }

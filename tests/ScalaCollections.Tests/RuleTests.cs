@@ -31,9 +31,9 @@ namespace ScalaCollections.Tests
             SeqView v = V(1, 2, 3, 4);
             SeqView[] views =
             {
-                v, (SeqView)v.patch(1, L(9), 1, Bf), (SeqView)v.__nff21525e9592127a0895fdc0(0, Bf), (SeqView)v.filter(P(x => x > 1)),
+                v, (SeqView)v.patch(1, L(9), 1, Bf), (SeqView)v.prepended(0, Bf), (SeqView)v.filter(P(x => x > 1)),
                 (SeqView)v.flatMap(F(x => L(x)), Bf), (SeqView)v.slice(1, 3), (SeqView)v.dropWhile(P(x => x < 2)), (SeqView)v.takeWhile(P(x => x < 3)),
-                (SeqView)v.map(F(x => x), Bf), (SeqView)v.__nca7d1c70e166d99a74874b18(5, Bf), v.reverse(), (SeqView)v.zip(L(1, 2), Bf),
+                (SeqView)v.map(F(x => x), Bf), (SeqView)v.appended(5, Bf), v.reverse(), (SeqView)v.zip(L(1, 2), Bf),
                 (SeqView)v.zipAll(L(1), 0, 0, Bf), v.sorted(new Ordering()),
             };
             foreach (SeqView view in views)

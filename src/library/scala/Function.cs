@@ -49,36 +49,36 @@ namespace scala
         public static int applyLongToInt(Function1 self, long v1) { return Convert.ToInt32(self.apply(v1)); }
         public static long applyLongToLong(Function1 self, long v1) { return Convert.ToInt64(self.apply(v1)); }
         public static void applyLongToUnit(Function1 self, long v1) { self.apply(v1); }
-        public static Function1 combineSpecialized1(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized2(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized3(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized4(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized5(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized6(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized7(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized8(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized9(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized10(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized11(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized12(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized13(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized14(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized15(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized16(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized17(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized18(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized19(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized20(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized21(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized22(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized23(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized24(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized25(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized26(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized27(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized28(Function1 self, Function1 g) { return self.andThen(g); }
-        public static Function1 combineSpecialized29(Function1 self, Function1 g) { return compose(self, g); }
-        public static Function1 combineSpecialized30(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 composeDoubleToDouble(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 composeLongToUnit(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 andThenIntToDouble(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 andThenLongToUnit(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 andThenLongToLong(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 composeLongToDouble(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 andThenDoubleToInt(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 andThenIntToInt(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 composeIntToDouble(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 composeDoubleToInt(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 andThenLongToDouble(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 andThenDoubleToLong(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 composeLongToInt(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 andThenLongToInt(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 composeDoubleToBoolean(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 composeIntToBoolean(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 composeIntToUnit(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 composeDoubleToLong(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 andThenIntToBoolean(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 composeIntToLong(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 andThenDoubleToDouble(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 andThenIntToUnit(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 andThenDoubleToBoolean(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 composeDoubleToUnit(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 andThenDoubleToUnit(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 andThenIntToLong(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 composeLongToBoolean(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 andThenLongToBoolean(Function1 self, Function1 g) { return self.andThen(g); }
+        public static Function1 composeLongToLong(Function1 self, Function1 g) { return compose(self, g); }
+        public static Function1 composeIntToInt(Function1 self, Function1 g) { return compose(self, g); }
     }
 
     public static class PartialFunctionClass

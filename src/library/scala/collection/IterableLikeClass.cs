@@ -25,7 +25,7 @@ namespace scala.collection
             foreach (object x in each(self)) if (TraversableOnceClass.test(p, x)) return new Some(x);
             return None.MODULE;
         }
-        public static object foldRight(IterableLike self, object z, Function2 op) { return TraversableOnceClass.symbolicFold1(self, z, op); }
+        public static object foldRight(IterableLike self, object z, Function2 op) { return TraversableOnceClass.foldRightOperator(self, z, op); }
         public static object reduceRight(IterableLike self, Function2 op) { return TraversableOnceClass.nonEmptyOrThrow(self, "reduceRight", xs => xs.Reverse().Aggregate((acc, x) => op.apply(x, acc))); }
         public static object head(IterableLike self) { return TraversableOnceClass.nonEmptyOrThrow(self, "head", xs => xs.First()); }
         public static object first(IterableLike self) { return head(self); }

@@ -57,7 +57,7 @@ namespace scala.collection
 				return this.indexCache;
 			}
 
-			public scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
+			public scala.collection.TraversableViewLike traversableViewTransformedOuter()
 			{
 				return this.outerView;
 			}
@@ -118,9 +118,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.size(this);
 			}
 
-			public scala.Function1 __nc8c69ad60b7a34077d5b52e2(scala.Function1 g)
+			public scala.Function1 composeDoubleToDouble(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized1(this, g);
+				return scala.Function1Class.composeDoubleToDouble(this, g);
 			}
 
 			public scala.collection.IterableViewLike.Transformed newZippedAll(scala.collection.Iterable that, object _thisElem, object _thatElem)
@@ -128,7 +128,7 @@ namespace scala.collection
 				return ((scala.collection.SeqViewLike)this).newZippedAll(that, _thisElem, _thatElem);
 			}
 
-			public double __n789df7b34ccca8c7b1bce7b5(double v1)
+			public double applyDoubleToDouble(double v1)
 			{
 				return scala.Function1Class.applyDoubleToDouble(this, v1);
 			}
@@ -197,14 +197,14 @@ namespace scala.collection
 				return ((scala.collection.SeqViewLike)this).newForced(xs);
 			}
 
-			public scala.Function1 __n04c479f68bcd71b3d0b5ec58(scala.Function1 g)
+			public scala.Function1 composeLongToUnit(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized2(this, g);
+				return scala.Function1Class.composeLongToUnit(this, g);
 			}
 
-			public scala.Function1 __nb266df7aebf926cdd3013db9(scala.Function1 g)
+			public scala.Function1 andThenIntToDouble(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized3(this, g);
+				return scala.Function1Class.andThenIntToDouble(this, g);
 			}
 
 			public void copyToArray(object xs)
@@ -242,9 +242,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.sortBy(this, f, ord);
 			}
 
-			public scala.Function1 __nf2b7e2c6efa802723c32baa4(scala.Function1 g)
+			public scala.Function1 andThenLongToUnit(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized4(this, g);
+				return scala.Function1Class.andThenLongToUnit(this, g);
 			}
 
 			scala.collection.TraversableView scala.collection.TraversableLike.view(int from, int until)
@@ -267,7 +267,7 @@ namespace scala.collection
 				return scala.collection.TraversableOnceClass.toArray(this, a);
 			}
 
-			public scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
+			public scala.collection.TraversableViewLike traversableViewTransformedOuter()
 			{
 				return this.outerView;
 			}
@@ -282,7 +282,7 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.reverse(this);
 			}
 
-			public object __n292ef0feb7bcbe716e093116(scala.collection.TraversableOnce xs, scala.collection.generic.CanBuildFrom bf)
+			public object concat(scala.collection.TraversableOnce xs, scala.collection.generic.CanBuildFrom bf)
 			{
 				return scala.collection.TraversableViewLikeClass.concat(this, xs, bf);
 			}
@@ -297,7 +297,7 @@ namespace scala.collection
 				return scala.collection.TraversableOnceClass.reduceLeftOption(this, op);
 			}
 
-			public void __nfa3bde34619d97b1d14d218f(double v1)
+			public void applyDoubleToUnit(double v1)
 			{
 				scala.Function1Class.applyDoubleToUnit(this, v1);
 			}
@@ -342,9 +342,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.equalsWith(this, that, f);
 			}
 
-			public scala.Function1 __n18b040c2e9cc452c35cee899(scala.Function1 g)
+			public scala.Function1 andThenLongToLong(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized5(this, g);
+				return scala.Function1Class.andThenLongToLong(this, g);
 			}
 
 			public int lastIndexOfSlice(scala.collection.Seq that, int end)
@@ -372,7 +372,7 @@ namespace scala.collection
 				return ((scala.collection.SeqViewLike)this).newDroppedWhile(p);
 			}
 
-			public scala.collection.IterableViewLike __n956a55b03ed94f319f6a3f44()
+			public scala.collection.IterableViewLike iterableViewFilteredOuter()
 			{
 				return this.outerView;
 			}
@@ -417,17 +417,17 @@ namespace scala.collection
 				return ((scala.collection.SeqLike)this).toCollection(repr);
 			}
 
-			public int __n720f5200538d897fdf605b54(long v1)
+			public int applyLongToInt(long v1)
 			{
 				return scala.Function1Class.applyLongToInt(this, v1);
 			}
 
-			public double __nc302750ee71b112b9be7ff1d(long v1)
+			public double applyLongToDouble(long v1)
 			{
 				return scala.Function1Class.applyLongToDouble(this, v1);
 			}
 
-			public int __nd8c9ea3be0153456303f6547(int v1)
+			public int applyIntToInt(int v1)
 			{
 				return scala.Function1Class.applyIntToInt(this, v1);
 			}
@@ -493,14 +493,14 @@ namespace scala.collection
 				scala.collection.TraversableViewLike.FilteredClass.@foreach(this, f);
 			}
 
-			public scala.collection.SeqViewLike __n739eab0f3cc71b4c4ff1c7db()
+			public scala.collection.SeqViewLike seqViewFilteredOuter()
 			{
 				return this.outerView;
 			}
 
-			public scala.Function1 __n1685126eac391c7e24398181(scala.Function1 g)
+			public scala.Function1 composeLongToDouble(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized6(this, g);
+				return scala.Function1Class.composeLongToDouble(this, g);
 			}
 
 			public bool sameElements(scala.collection.Iterable that)
@@ -523,24 +523,24 @@ namespace scala.collection
 				return scala.collection.IterableViewLikeClass.zipAll(this, that, thisElem, thatElem, bf);
 			}
 
-			public long __nc9a785020a9bb1d03ca76aa5(int v1)
+			public long applyIntToLong(int v1)
 			{
 				return scala.Function1Class.applyIntToLong(this, v1);
 			}
 
-			public void __n24f32eb4873f4e01c315570e(long v1)
+			public void applyLongToUnit(long v1)
 			{
 				scala.Function1Class.applyLongToUnit(this, v1);
 			}
 
-			public scala.Function1 __n4964cd8302df191af6c3bb4d(scala.Function1 g)
+			public scala.Function1 andThenDoubleToInt(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized7(this, g);
+				return scala.Function1Class.andThenDoubleToInt(this, g);
 			}
 
-			public object __n2fde871cba49c75484322257(object z, scala.Function2 op)
+			public object foldRightOperator(object z, scala.Function2 op)
 			{
-				return scala.collection.TraversableOnceClass.symbolicFold1(this, z, op);
+				return scala.collection.TraversableOnceClass.foldRightOperator(this, z, op);
 			}
 
 			public object product(scala.math.Numeric num)
@@ -553,7 +553,7 @@ namespace scala.collection
 				return scala.collection.TraversableViewLikeClass.scanLeft(this, z, op, bf);
 			}
 
-			public void __nf640b9bcacc481d7dd411358(int v1)
+			public void applyIntToUnit(int v1)
 			{
 				scala.Function1Class.applyIntToUnit(this, v1);
 			}
@@ -578,9 +578,9 @@ namespace scala.collection
 				return scala.collection.IterableViewLikeClass.grouped(this, size);
 			}
 
-			public scala.Function1 __n9a000eb5b0d93f7d95d9f022(scala.Function1 g)
+			public scala.Function1 andThenIntToInt(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized8(this, g);
+				return scala.Function1Class.andThenIntToInt(this, g);
 			}
 
 			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newAppended(scala.collection.Traversable that)
@@ -684,9 +684,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.startsWith((scala.collection.SeqLike)this, that, offset);
 			}
 
-			public scala.Function1 __n26bd2ba58fab00b4d2c83a5b(scala.Function1 g)
+			public scala.Function1 composeIntToDouble(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized9(this, g);
+				return scala.Function1Class.composeIntToDouble(this, g);
 			}
 
 			public int lastIndexOf(object elem, int end)
@@ -709,9 +709,9 @@ namespace scala.collection
 				return scala.collection.IterableViewLikeClass.zipWithIndex(this, bf);
 			}
 
-			public scala.Function1 __n05a63e578eb4612303dcc9bc(scala.Function1 g)
+			public scala.Function1 composeDoubleToInt(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized10(this, g);
+				return scala.Function1Class.composeDoubleToInt(this, g);
 			}
 
 			public bool corresponds(scala.collection.Seq that, scala.Function2 p)
@@ -724,14 +724,14 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.startsWith((scala.collection.SeqLike)this, that);
 			}
 
-			public bool __n25be03761d56407385ae0dc8(double v1)
+			public bool applyDoubleToBoolean(double v1)
 			{
 				return scala.Function1Class.applyDoubleToBoolean(this, v1);
 			}
 
-			public scala.Function1 __nf6a5e9d60d960f0ca064d412(scala.Function1 g)
+			public scala.Function1 andThenLongToDouble(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized11(this, g);
+				return scala.Function1Class.andThenLongToDouble(this, g);
 			}
 
 			public object takeRight(int n)
@@ -744,9 +744,9 @@ namespace scala.collection
 				return ((scala.collection.SeqViewLike)this).newForced(xs);
 			}
 
-			public scala.Function1 __n5b95b3074ad35af63eeb2828(scala.Function1 g)
+			public scala.Function1 andThenDoubleToLong(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized12(this, g);
+				return scala.Function1Class.andThenDoubleToLong(this, g);
 			}
 
 			public scala.collection.Iterator iterator()
@@ -809,9 +809,9 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.patch(this, from, patch, replaced, bf);
 			}
 
-			public scala.Function1 __ndd053629b6994e20d3b4fe5c(scala.Function1 g)
+			public scala.Function1 composeLongToInt(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized13(this, g);
+				return scala.Function1Class.composeLongToInt(this, g);
 			}
 
 			object scala.collection.TraversableLike.filter(scala.Function1 p)
@@ -824,14 +824,14 @@ namespace scala.collection
 				return ((scala.collection.SeqLike)this).view(from, until);
 			}
 
-			public scala.Function1 __nc1384c0e604ec08ae82748c2(scala.Function1 g)
+			public scala.Function1 andThenLongToInt(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized14(this, g);
+				return scala.Function1Class.andThenLongToInt(this, g);
 			}
 
-			public scala.Function1 __nc199903cd7ab0dcabae58ef7(scala.Function1 g)
+			public scala.Function1 composeDoubleToBoolean(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized15(this, g);
+				return scala.Function1Class.composeDoubleToBoolean(this, g);
 			}
 
 			public int findLastIndexOf(scala.Function1 p)
@@ -839,9 +839,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.findLastIndexOf(this, p);
 			}
 
-			public object __nff21525e9592127a0895fdc0(object elem, scala.collection.generic.CanBuildFrom bf)
+			public object prepended(object elem, scala.collection.generic.CanBuildFrom bf)
 			{
-				return scala.collection.SeqViewLikeClass.elementOperator1(this, elem, bf);
+				return scala.collection.SeqViewLikeClass.prepended(this, elem, bf);
 			}
 
 			public object apply(int idx)
@@ -854,14 +854,14 @@ namespace scala.collection
 				return scala.collection.TraversableLikeClass.withFilter(this, p);
 			}
 
-			public scala.Function1 __n25f55488ec5d838d69450cd6(scala.Function1 g)
+			public scala.Function1 composeIntToBoolean(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized16(this, g);
+				return scala.Function1Class.composeIntToBoolean(this, g);
 			}
 
-			public scala.Function1 __n085841925d637aba22c65573(scala.Function1 g)
+			public scala.Function1 composeIntToUnit(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized17(this, g);
+				return scala.Function1Class.composeIntToUnit(this, g);
 			}
 
 			public scala.collection.Iterator elements()
@@ -879,9 +879,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.distinct(this);
 			}
 
-			public scala.Function1 __ne330edee1dd42a7f46951e8c(scala.Function1 g)
+			public scala.Function1 composeDoubleToLong(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized18(this, g);
+				return scala.Function1Class.composeDoubleToLong(this, g);
 			}
 
 			public object force(scala.collection.generic.CanBuildFrom bf)
@@ -894,19 +894,19 @@ namespace scala.collection
 				return scala.collection.TraversableOnceClass.toIndexedSeq(this);
 			}
 
-			public scala.Function1 __n8c71fd3dbfbb4d06c13897d4(scala.Function1 g)
+			public scala.Function1 andThenIntToBoolean(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized19(this, g);
+				return scala.Function1Class.andThenIntToBoolean(this, g);
 			}
 
-			public double __n64e87a3bca82d1cc1364ef9e(int v1)
+			public double applyIntToDouble(int v1)
 			{
 				return scala.Function1Class.applyIntToDouble(this, v1);
 			}
 
-			public scala.Function1 __n9af51d61006ba4783038c182(scala.Function1 g)
+			public scala.Function1 composeIntToLong(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized20(this, g);
+				return scala.Function1Class.composeIntToLong(this, g);
 			}
 
 			public object foldLeft(object z, scala.Function2 op)
@@ -914,7 +914,7 @@ namespace scala.collection
 				return scala.collection.TraversableOnceClass.foldLeft(this, z, op);
 			}
 
-			public long __n15c804c026e21aaf3eef4dd7(double v1)
+			public long applyDoubleToLong(double v1)
 			{
 				return scala.Function1Class.applyDoubleToLong(this, v1);
 			}
@@ -939,9 +939,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.segmentLength(this, p, from);
 			}
 
-			public scala.Function1 __n7e1b1c532e9b935b7028ce0e(scala.Function1 g)
+			public scala.Function1 andThenDoubleToDouble(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized21(this, g);
+				return scala.Function1Class.andThenDoubleToDouble(this, g);
 			}
 
 			public scala.Function1 compose(scala.Function1 g)
@@ -964,9 +964,9 @@ namespace scala.collection
 				return scala.collection.TraversableViewLikeClass.filter(this, p);
 			}
 
-			public scala.Function1 __n6112203b6fae4926baa76d44(scala.Function1 g)
+			public scala.Function1 andThenIntToUnit(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized22(this, g);
+				return scala.Function1Class.andThenIntToUnit(this, g);
 			}
 
 			public scala.collection.immutable.List toList()
@@ -984,7 +984,7 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.newForced(this, xs);
 			}
 
-			public scala.collection.TraversableViewLike __n7195070751b6dee2981011f6()
+			public scala.collection.TraversableViewLike traversableViewFilteredOuter()
 			{
 				return this.outerView;
 			}
@@ -1071,9 +1071,9 @@ namespace scala.collection
 				return scala.collection.TraversableLikeClass.toTraversable(this);
 			}
 
-			public scala.Function1 __n4b2c4340bde45b777fe322c1(scala.Function1 g)
+			public scala.Function1 andThenDoubleToBoolean(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized23(this, g);
+				return scala.Function1Class.andThenDoubleToBoolean(this, g);
 			}
 
 			object scala.collection.TraversableLike.slice(int from, int until)
@@ -1081,9 +1081,9 @@ namespace scala.collection
 				return ((scala.collection.TraversableViewLike)this).slice(from, until);
 			}
 
-			public scala.Function1 __n79df306a34e5c41904576311(scala.Function1 g)
+			public scala.Function1 composeDoubleToUnit(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized24(this, g);
+				return scala.Function1Class.composeDoubleToUnit(this, g);
 			}
 
 			scala.collection.Traversable scala.collection.TraversableLike.thisCollection()
@@ -1116,9 +1116,9 @@ namespace scala.collection
 				return scala.collection.IterableLikeClass.sliding((scala.collection.IterableLike)this, size);
 			}
 
-			public scala.Function1 __n4f61cac262ccfb16f00eb44c(scala.Function1 g)
+			public scala.Function1 andThenDoubleToUnit(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized25(this, g);
+				return scala.Function1Class.andThenDoubleToUnit(this, g);
 			}
 
 			public scala.collection.TraversableView takeWhile(scala.Function1 p)
@@ -1186,9 +1186,9 @@ namespace scala.collection
 				return scala.collection.IterableLikeClass.dropRight(this, n);
 			}
 
-			public scala.Function1 __n4de406fb007881a514ef2475(scala.Function1 g)
+			public scala.Function1 andThenIntToLong(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized26(this, g);
+				return scala.Function1Class.andThenIntToLong(this, g);
 			}
 
 			public void copyToArray(object xs, int start)
@@ -1216,7 +1216,7 @@ namespace scala.collection
 				return scala.collection.TraversableOnceClass.mkString((scala.collection.TraversableOnce)this);
 			}
 
-			public int __n723a8db6eaeea47f355e411f(double v1)
+			public int applyDoubleToInt(double v1)
 			{
 				return scala.Function1Class.applyDoubleToInt(this, v1);
 			}
@@ -1226,9 +1226,9 @@ namespace scala.collection
 				return scala.collection.TraversableLikeClass.repr(this);
 			}
 
-			public scala.Function1 __nc2ac5d48c4368e9a488935d4(scala.Function1 g)
+			public scala.Function1 composeLongToBoolean(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized27(this, g);
+				return scala.Function1Class.composeLongToBoolean(this, g);
 			}
 
 			public scala.collection.SeqViewLike.Transformed newZipped(scala.collection.Iterable that)
@@ -1241,7 +1241,7 @@ namespace scala.collection
 				return scala.collection.TraversableViewLikeClass.newBuilder(this);
 			}
 
-			public long __n5a0cee705c2210ebf37a02a7(long v1)
+			public long applyLongToLong(long v1)
 			{
 				return scala.Function1Class.applyLongToLong(this, v1);
 			}
@@ -1261,9 +1261,9 @@ namespace scala.collection
 				return scala.collection.IterableLikeClass.exists(this, p);
 			}
 
-			public object __n7bd1fb65cf01537da06ca72d(object z, scala.Function2 op)
+			public object foldLeftOperator(object z, scala.Function2 op)
 			{
-				return scala.collection.TraversableOnceClass.symbolicFold2(this, z, op);
+				return scala.collection.TraversableOnceClass.foldLeftOperator(this, z, op);
 			}
 
 			public scala.collection.SeqView projection()
@@ -1276,9 +1276,9 @@ namespace scala.collection
 				return scala.collection.TraversableLikeClass.filterNot(this, p);
 			}
 
-			public scala.Function1 __nfb4c328b3692a0c974d1b893(scala.Function1 g)
+			public scala.Function1 andThenLongToBoolean(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized28(this, g);
+				return scala.Function1Class.andThenLongToBoolean(this, g);
 			}
 
 			public string mkString(string start, string sep, string end)
@@ -1306,14 +1306,14 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.endsWith(this, that);
 			}
 
-			public scala.Function1 __nb14d427ef9f33dd855c42bab(scala.Function1 g)
+			public scala.Function1 composeLongToLong(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized29(this, g);
+				return scala.Function1Class.composeLongToLong(this, g);
 			}
 
-			public scala.Function1 __n6bd51072f1debcd6865d7c30(scala.Function1 g)
+			public scala.Function1 composeIntToInt(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized30(this, g);
+				return scala.Function1Class.composeIntToInt(this, g);
 			}
 
 			public scala.Function1 lift()
@@ -1341,7 +1341,7 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.newFlatMapped(this, f);
 			}
 
-			public bool __n74c547014e18bf6e1fffea82(long v1)
+			public bool applyLongToBoolean(long v1)
 			{
 				return scala.Function1Class.applyLongToBoolean(this, v1);
 			}
@@ -1351,7 +1351,7 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.intersect(this, that);
 			}
 
-			public bool __nf095ed948d434292d8e03182(int v1)
+			public bool applyIntToBoolean(int v1)
 			{
 				return scala.Function1Class.applyIntToBoolean(this, v1);
 			}
@@ -1411,9 +1411,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.lengthCompare(this, len);
 			}
 
-			public object __nca7d1c70e166d99a74874b18(object elem, scala.collection.generic.CanBuildFrom bf)
+			public object appended(object elem, scala.collection.generic.CanBuildFrom bf)
 			{
-				return scala.collection.SeqViewLikeClass.elementOperator2(this, elem, bf);
+				return scala.collection.SeqViewLikeClass.appended(this, elem, bf);
 			}
 
 			scala.collection.Iterable scala.collection.IterableLike.thisCollection()
@@ -1441,9 +1441,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.size(this);
 			}
 
-			public scala.Function1 __nc8c69ad60b7a34077d5b52e2(scala.Function1 g)
+			public scala.Function1 composeDoubleToDouble(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized1(this, g);
+				return scala.Function1Class.composeDoubleToDouble(this, g);
 			}
 
 			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newZippedAll(scala.collection.Iterable that, object _thisElem, object _thatElem)
@@ -1451,7 +1451,7 @@ namespace scala.collection
 				return ((scala.collection.SeqViewLike)this).newZippedAll(that, _thisElem, _thatElem);
 			}
 
-			public double __n789df7b34ccca8c7b1bce7b5(double v1)
+			public double applyDoubleToDouble(double v1)
 			{
 				return scala.Function1Class.applyDoubleToDouble(this, v1);
 			}
@@ -1525,9 +1525,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.reverseIterator(this);
 			}
 
-			public scala.Function1 __nb266df7aebf926cdd3013db9(scala.Function1 g)
+			public scala.Function1 andThenIntToDouble(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized3(this, g);
+				return scala.Function1Class.andThenIntToDouble(this, g);
 			}
 
 			public void copyToArray(object xs)
@@ -1565,9 +1565,9 @@ namespace scala.collection
 				return scala.collection.SeqLikeClass.sortBy(this, f, ord);
 			}
 
-			public scala.Function1 __nf2b7e2c6efa802723c32baa4(scala.Function1 g)
+			public scala.Function1 andThenLongToUnit(scala.Function1 g)
 			{
-				return scala.Function1Class.combineSpecialized4(this, g);
+				return scala.Function1Class.andThenLongToUnit(this, g);
 			}
 
 			public scala.collection.TraversableView view(int from, int until)
@@ -1590,7 +1590,7 @@ namespace scala.collection
 				return scala.collection.TraversableOnceClass.toArray(this, a);
 			}
 
-			public scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
+			public scala.collection.TraversableViewLike traversableViewTransformedOuter()
 			{
 				return this.outerView;
 			}
@@ -1605,7 +1605,7 @@ namespace scala.collection
 				return scala.collection.SeqViewLikeClass.reverse(this);
 			}
 
-			public object __n292ef0feb7bcbe716e093116(scala.collection.TraversableOnce xs, scala.collection.generic.CanBuildFrom bf)
+			public object concat(scala.collection.TraversableOnce xs, scala.collection.generic.CanBuildFrom bf)
 			{
 				return scala.collection.TraversableViewLikeClass.concat(this, xs, bf);
 			}

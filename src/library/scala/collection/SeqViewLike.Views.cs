@@ -58,7 +58,7 @@ namespace scala.collection
             public object apply(int idx) { return mapping.apply(outerView.apply(idx)); }
             public string stringPrefix() { return outerView.stringPrefix() + "M"; }
             public object underlying() { return TraversableViewLike.TransformedClass.underlying(this); }
-            public TraversableViewLike __nf3ef4df05a3fc550cf1fe295() { return outerView; }
+            public TraversableViewLike traversableViewTransformedOuter() { return outerView; }
             public override string ToString() { return TraversableViewLike.TransformedClass.toString(this); }
             public override bool Equals(object that) { return SeqLikeClass.equals(this, that); }
             public override int GetHashCode() { return SeqLikeClass.hashCode(this); }
@@ -80,7 +80,7 @@ namespace scala.collection
             public object apply(int idx) { checkIndex(this, idx); return idx < outerView.length() ? outerView.apply(idx) : rest.apply(idx - outerView.length()); }
             public string stringPrefix() { return outerView.stringPrefix() + "A"; }
             public object underlying() { return TraversableViewLike.TransformedClass.underlying(this); }
-            public TraversableViewLike __nf3ef4df05a3fc550cf1fe295() { return outerView; }
+            public TraversableViewLike traversableViewTransformedOuter() { return outerView; }
             public override string ToString() { return TraversableViewLike.TransformedClass.toString(this); }
             public override bool Equals(object that) { return SeqLikeClass.equals(this, that); }
             public override int GetHashCode() { return SeqLikeClass.hashCode(this); }
@@ -116,7 +116,7 @@ namespace scala.collection
             public object apply(int idx) { return forced().apply(idx); }
             public string stringPrefix() { return outerView.stringPrefix() + "C"; }
             public object underlying() { return TraversableViewLike.TransformedClass.underlying(this); }
-            public TraversableViewLike __nf3ef4df05a3fc550cf1fe295() { return outerView; }
+            public TraversableViewLike traversableViewTransformedOuter() { return outerView; }
             public override string ToString() { return TraversableViewLike.TransformedClass.toString(this); }
             public override bool Equals(object that) { return SeqLikeClass.equals(this, that); }
             public override int GetHashCode() { return SeqLikeClass.hashCode(this); }
@@ -136,7 +136,7 @@ namespace scala.collection
             public object apply(int idx) { checkIndex(this, idx); return outerView.apply(length() - 1 - idx); }
             public string stringPrefix() { return outerView.stringPrefix() + "R"; }
             public object underlying() { return TraversableViewLike.TransformedClass.underlying(this); }
-            public TraversableViewLike __nf3ef4df05a3fc550cf1fe295() { return outerView; }
+            public TraversableViewLike traversableViewTransformedOuter() { return outerView; }
             public override string ToString() { return TraversableViewLike.TransformedClass.toString(this); }
             public override bool Equals(object that) { return SeqLikeClass.equals(this, that); }
             public override int GetHashCode() { return SeqLikeClass.hashCode(this); }
@@ -158,7 +158,7 @@ namespace scala.collection
             public object apply(int idx) { checkIndex(this, idx); return new Tuple2(outerView.apply(idx), other.apply(idx)); }
             public string stringPrefix() { return outerView.stringPrefix() + "Z"; }
             public object underlying() { return TraversableViewLike.TransformedClass.underlying(this); }
-            public TraversableViewLike __nf3ef4df05a3fc550cf1fe295() { return outerView; }
+            public TraversableViewLike traversableViewTransformedOuter() { return outerView; }
             public override string ToString() { return TraversableViewLike.TransformedClass.toString(this); }
             public override bool Equals(object that) { return SeqLikeClass.equals(this, that); }
             public override int GetHashCode() { return SeqLikeClass.hashCode(this); }
@@ -187,7 +187,7 @@ namespace scala.collection
             }
             public string stringPrefix() { return outerView.stringPrefix() + "Z"; }
             public object underlying() { return TraversableViewLike.TransformedClass.underlying(this); }
-            public TraversableViewLike __nf3ef4df05a3fc550cf1fe295() { return outerView; }
+            public TraversableViewLike traversableViewTransformedOuter() { return outerView; }
             public override string ToString() { return TraversableViewLike.TransformedClass.toString(this); }
             public override bool Equals(object that) { return SeqLikeClass.equals(this, that); }
             public override int GetHashCode() { return SeqLikeClass.hashCode(this); }

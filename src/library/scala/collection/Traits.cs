@@ -6,8 +6,8 @@ namespace scala.collection
     public interface TraversableOnce
     {
         void @foreach(Function1 f);
-        object __n2fde871cba49c75484322257(object z, Function2 op) { return TraversableOnceClass.symbolicFold1(this, z, op); }
-        object __n7bd1fb65cf01537da06ca72d(object z, Function2 op) { return TraversableOnceClass.symbolicFold2(this, z, op); }
+        object foldRightOperator(object z, Function2 op) { return TraversableOnceClass.foldRightOperator(this, z, op); }
+        object foldLeftOperator(object z, Function2 op) { return TraversableOnceClass.foldLeftOperator(this, z, op); }
         mutable.StringBuilder addString(mutable.StringBuilder b) { return TraversableOnceClass.addString(this, b); }
         mutable.StringBuilder addString(mutable.StringBuilder b, string sep) { return TraversableOnceClass.addString(this, b, sep); }
         mutable.StringBuilder addString(mutable.StringBuilder b, string start, string sep, string end) { return TraversableOnceClass.addString(this, b, start, sep, end); }
@@ -177,7 +177,7 @@ namespace scala.collection
         object TraversableLike.slice(int from, int until) { return slice(from, until); }
         object TraversableLike.take(int n) { return take(n); }
         object TraversableLike.takeWhile(Function1 p) { return takeWhile(p); }
-        object __n292ef0feb7bcbe716e093116(TraversableOnce xs, CanBuildFrom bf) { return TraversableViewLikeClass.concat(this, xs, bf); }
+        object concat(TraversableOnce xs, CanBuildFrom bf) { return TraversableViewLikeClass.concat(this, xs, bf); }
         object collect(PartialFunction pf, CanBuildFrom bf) { return TraversableViewLikeClass.collect(this, pf, bf); }
         new TraversableView drop(int n) { return TraversableViewLikeClass.drop(this, n); }
         new TraversableView dropWhile(Function1 p) { return TraversableViewLikeClass.dropWhile(this, p); }
@@ -246,8 +246,8 @@ namespace scala.collection
         object SeqLike.sorted(scala.math.Ordering ord) { return sorted(ord); }
         object SeqLike.diff(Seq that) { return diff(that); }
         object SeqLike.intersect(Seq that) { return intersect(that); }
-        object __nca7d1c70e166d99a74874b18(object elem, CanBuildFrom bf) { return SeqViewLikeClass.elementOperator2(this, elem, bf); }
-        object __nff21525e9592127a0895fdc0(object elem, CanBuildFrom bf) { return SeqViewLikeClass.elementOperator1(this, elem, bf); }
+        object appended(object elem, CanBuildFrom bf) { return SeqViewLikeClass.appended(this, elem, bf); }
+        object prepended(object elem, CanBuildFrom bf) { return SeqViewLikeClass.prepended(this, elem, bf); }
         new SeqView diff(Seq that) { return SeqViewLikeClass.diff(this, that); }
         new SeqView intersect(Seq that) { return SeqViewLikeClass.intersect(this, that); }
         new SeqViewLike.Transformed newAppended(Traversable that) { return SeqViewLikeClass.newAppended(this, that); }

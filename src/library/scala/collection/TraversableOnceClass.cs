@@ -32,8 +32,8 @@ namespace scala.collection
         }
 
         public static object foldLeft(TraversableOnce self, object z, Function2 op) { return each(self).Aggregate(z, (acc, x) => op.apply(acc, x)); }
-        public static object symbolicFold2(TraversableOnce self, object z, Function2 op) { return foldLeft(self, z, op); }
-        public static object symbolicFold1(TraversableOnce self, object z, Function2 op) { return each(self).Reverse().Aggregate(z, (acc, x) => op.apply(x, acc)); }
+        public static object foldLeftOperator(TraversableOnce self, object z, Function2 op) { return foldLeft(self, z, op); }
+        public static object foldRightOperator(TraversableOnce self, object z, Function2 op) { return each(self).Reverse().Aggregate(z, (acc, x) => op.apply(x, acc)); }
         public static object reduceLeft(TraversableOnce self, Function2 op) { return nonEmptyOrThrow(self, "reduceLeft", xs => xs.Aggregate((acc, x) => op.apply(acc, x))); }
         public static Option reduceLeftOption(TraversableOnce self, Function2 op) { return self.nonEmpty() ? new Some(reduceLeft(self, op)) : None.MODULE; }
         public static Option reduceRightOption(TraversableOnce self, Function2 op) { return self.nonEmpty() ? new Some(each(self).Reverse().Aggregate((acc, x) => op.apply(x, acc))) : None.MODULE; }

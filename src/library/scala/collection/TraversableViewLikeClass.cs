@@ -98,8 +98,8 @@ namespace scala.collection
             SeqViewLike.checkIndex(self, index);
             return self.newPatched(index, immutable.List.apply(elem), 1);
         }
-        public static object elementOperator1(SeqViewLike self, object elem, CanBuildFrom bf) { return self.newPrepended(elem); }
-        public static object elementOperator2(SeqViewLike self, object elem, CanBuildFrom bf) { return self.newAppended(immutable.List.apply(elem)); }
+        public static object prepended(SeqViewLike self, object elem, CanBuildFrom bf) { return self.newPrepended(elem); }
+        public static object appended(SeqViewLike self, object elem, CanBuildFrom bf) { return self.newAppended(immutable.List.apply(elem)); }
         public static object union(SeqViewLike self, Seq that, CanBuildFrom bf) { return forced(self, () => immutable.List.fromEnumerable(TraversableOnceClass.each(self).Concat(TraversableOnceClass.each(that)))); }
         public static SeqView diff(SeqViewLike self, Seq that) { return forced(self, () => SeqLikeClass.diff(self, that)); }
         public static SeqView intersect(SeqViewLike self, Seq that) { return forced(self, () => SeqLikeClass.intersect(self, that)); }

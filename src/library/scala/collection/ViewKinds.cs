@@ -9,19 +9,19 @@ namespace scala.collection
     {
         public interface Transformed : TraversableView
         {
-            TraversableViewLike __nf3ef4df05a3fc550cf1fe295();
+            TraversableViewLike traversableViewTransformedOuter();
         }
 
         public interface Filtered : TraversableViewLike.Transformed
         {
             Function1 pred();
-            TraversableViewLike __n7195070751b6dee2981011f6();
+            TraversableViewLike traversableViewFilteredOuter();
         }
 
         public interface DroppedWhile : TraversableViewLike.Transformed
         {
             Function1 pred();
-            TraversableViewLike __ndeb0b1f5317c89fbab2c06da();
+            TraversableViewLike traversableViewDroppedWhileOuter();
         }
 
         public interface TakenWhile : TraversableViewLike.Transformed
@@ -32,15 +32,15 @@ namespace scala.collection
         public static class TransformedClass
         {
             public static void initialize(TraversableViewLike.Transformed self) { }
-            public static object underlying(TraversableViewLike.Transformed self) { return self.__nf3ef4df05a3fc550cf1fe295().underlying(); }
+            public static object underlying(TraversableViewLike.Transformed self) { return self.traversableViewTransformedOuter().underlying(); }
             public static string toString(TraversableViewLike.Transformed self) { return TraversableOnceClass.mkString(self, self.stringPrefix() + "(", ", ", ")"); }
         }
 
         public static class FilteredClass
         {
             public static void initialize(TraversableViewLike.Filtered self) { }
-            public static void @foreach(TraversableViewLike.Filtered self, Function1 f) { self.__n7195070751b6dee2981011f6().@foreach(new Function1Delegate(x => TraversableOnceClass.test(self.pred(), x) ? f.apply(x) : null)); }
-            public static string stringPrefix(TraversableViewLike.Filtered self) { return self.__n7195070751b6dee2981011f6().stringPrefix() + "F"; }
+            public static void @foreach(TraversableViewLike.Filtered self, Function1 f) { self.traversableViewFilteredOuter().@foreach(new Function1Delegate(x => TraversableOnceClass.test(self.pred(), x) ? f.apply(x) : null)); }
+            public static string stringPrefix(TraversableViewLike.Filtered self) { return self.traversableViewFilteredOuter().stringPrefix() + "F"; }
         }
 
         public static class DroppedWhileClass
@@ -49,12 +49,12 @@ namespace scala.collection
             public static void @foreach(TraversableViewLike.DroppedWhile self, Function1 f)
             {
                 bool go = false;
-                self.__ndeb0b1f5317c89fbab2c06da().@foreach(new Function1Delegate(x => {
+                self.traversableViewDroppedWhileOuter().@foreach(new Function1Delegate(x => {
                     if (!go && !TraversableOnceClass.test(self.pred(), x)) go = true;
                     return go ? f.apply(x) : null;
                 }));
             }
-            public static string stringPrefix(TraversableViewLike.DroppedWhile self) { return self.__ndeb0b1f5317c89fbab2c06da().stringPrefix() + "D"; }
+            public static string stringPrefix(TraversableViewLike.DroppedWhile self) { return self.traversableViewDroppedWhileOuter().stringPrefix() + "D"; }
         }
 
         public static class TakenWhileClass
@@ -62,9 +62,9 @@ namespace scala.collection
             public static void initialize(TraversableViewLike.TakenWhile self) { }
             public static void @foreach(TraversableViewLike.TakenWhile self, Function1 f)
             {
-                foreach (object x in TraversableOnceClass.each(self.__nf3ef4df05a3fc550cf1fe295()).TakeWhile(x => TraversableOnceClass.test(self.pred(), x))) f.apply(x);
+                foreach (object x in TraversableOnceClass.each(self.traversableViewTransformedOuter()).TakeWhile(x => TraversableOnceClass.test(self.pred(), x))) f.apply(x);
             }
-            public static string stringPrefix(TraversableViewLike.TakenWhile self) { return self.__nf3ef4df05a3fc550cf1fe295().stringPrefix() + "T"; }
+            public static string stringPrefix(TraversableViewLike.TakenWhile self) { return self.traversableViewTransformedOuter().stringPrefix() + "T"; }
         }
     }
 
@@ -74,24 +74,24 @@ namespace scala.collection
 
         public interface Filtered : IterableViewLike.Transformed, TraversableViewLike.Filtered
         {
-            IterableViewLike __n956a55b03ed94f319f6a3f44();
+            IterableViewLike iterableViewFilteredOuter();
         }
 
         public interface DroppedWhile : IterableViewLike.Transformed, TraversableViewLike.DroppedWhile
         {
-            IterableViewLike __n3c34a56b079d696144665620();
+            IterableViewLike iterableViewDroppedWhileOuter();
         }
 
         public static class FilteredClass
         {
             public static void initialize(IterableViewLike.Filtered self) { }
-            public static Iterator iterator(IterableViewLike.Filtered self) { return new Iterator(TraversableOnceClass.each(self.__n956a55b03ed94f319f6a3f44()).Where(x => TraversableOnceClass.test(self.pred(), x))); }
+            public static Iterator iterator(IterableViewLike.Filtered self) { return new Iterator(TraversableOnceClass.each(self.iterableViewFilteredOuter()).Where(x => TraversableOnceClass.test(self.pred(), x))); }
         }
 
         public static class DroppedWhileClass
         {
             public static void initialize(IterableViewLike.DroppedWhile self) { }
-            public static Iterator iterator(IterableViewLike.DroppedWhile self) { return new Iterator(TraversableOnceClass.each(self.__n3c34a56b079d696144665620()).SkipWhile(x => TraversableOnceClass.test(self.pred(), x))); }
+            public static Iterator iterator(IterableViewLike.DroppedWhile self) { return new Iterator(TraversableOnceClass.each(self.iterableViewDroppedWhileOuter()).SkipWhile(x => TraversableOnceClass.test(self.pred(), x))); }
         }
     }
 
@@ -104,19 +104,19 @@ namespace scala.collection
             int from();
             Seq patch();
             int replaced();
-            SeqViewLike __n6381973fb1fcf67b970e6a1a();
+            SeqViewLike seqViewPatchedOuter();
         }
 
         public interface Prepended : SeqViewLike.Transformed
         {
             object fst();
-            SeqViewLike __n4a5cf88b4b2d1c20314c1bf2();
+            SeqViewLike seqViewPrependedOuter();
         }
 
         public interface Filtered : SeqViewLike.Transformed, IterableViewLike.Filtered
         {
             int[] index();
-            SeqViewLike __n739eab0f3cc71b4c4ff1c7db();
+            SeqViewLike seqViewFilteredOuter();
         }
 
         public interface FlatMapped : SeqViewLike.Transformed
@@ -133,7 +133,7 @@ namespace scala.collection
 
         public interface DroppedWhile : SeqViewLike.Transformed, IterableViewLike.DroppedWhile
         {
-            SeqViewLike __n9443bd0119452c01bf70552c();
+            SeqViewLike seqViewDroppedWhileOuter();
         }
 
         public interface TakenWhile : SeqViewLike.Transformed, TraversableViewLike.TakenWhile
@@ -141,42 +141,42 @@ namespace scala.collection
             int len();
         }
 
-        private static SeqLike outer(TraversableViewLike.Transformed self) { return (SeqLike)self.__nf3ef4df05a3fc550cf1fe295(); }
+        private static SeqLike outer(TraversableViewLike.Transformed self) { return (SeqLike)self.traversableViewTransformedOuter(); }
 
         internal static void checkIndex(SeqLike self, int idx) { if (idx < 0 || idx >= self.length()) throw new IndexOutOfRangeException(idx.ToString()); }
 
         public static class PatchedClass
         {
             public static void initialize(SeqViewLike.Patched self) { }
-            private static int prefix(SeqViewLike.Patched self) { return Math.Min(self.from(), self.__n6381973fb1fcf67b970e6a1a().length()); }
+            private static int prefix(SeqViewLike.Patched self) { return Math.Min(self.from(), self.seqViewPatchedOuter().length()); }
             public static Iterator iterator(SeqViewLike.Patched self)
             {
-                IEnumerable<object> xs = TraversableOnceClass.each(self.__n6381973fb1fcf67b970e6a1a());
+                IEnumerable<object> xs = TraversableOnceClass.each(self.seqViewPatchedOuter());
                 return new Iterator(xs.Take(self.from()).Concat(TraversableOnceClass.each(self.patch())).Concat(xs.Skip(self.from() + self.replaced())));
             }
             public static int length(SeqViewLike.Patched self)
             {
-                int n = self.__n6381973fb1fcf67b970e6a1a().length(), pre = prefix(self);
+                int n = self.seqViewPatchedOuter().length(), pre = prefix(self);
                 return pre + self.patch().length() + Math.Max(0, n - pre - self.replaced());
             }
             public static object apply(SeqViewLike.Patched self, int idx)
             {
                 checkIndex(self, idx);
                 int pre = prefix(self), plen = self.patch().length();
-                if (idx < pre) return self.__n6381973fb1fcf67b970e6a1a().apply(idx);
+                if (idx < pre) return self.seqViewPatchedOuter().apply(idx);
                 if (idx < pre + plen) return self.patch().apply(idx - pre);
-                return self.__n6381973fb1fcf67b970e6a1a().apply(idx - plen + self.replaced());
+                return self.seqViewPatchedOuter().apply(idx - plen + self.replaced());
             }
-            public static string stringPrefix(SeqViewLike.Patched self) { return self.__n6381973fb1fcf67b970e6a1a().stringPrefix() + "P"; }
+            public static string stringPrefix(SeqViewLike.Patched self) { return self.seqViewPatchedOuter().stringPrefix() + "P"; }
         }
 
         public static class PrependedClass
         {
             public static void initialize(SeqViewLike.Prepended self) { }
-            public static Iterator iterator(SeqViewLike.Prepended self) { return new Iterator(TraversableOnceClass.each(self.__n4a5cf88b4b2d1c20314c1bf2()).Prepend(self.fst())); }
-            public static int length(SeqViewLike.Prepended self) { return self.__n4a5cf88b4b2d1c20314c1bf2().length() + 1; }
-            public static object apply(SeqViewLike.Prepended self, int idx) { checkIndex(self, idx); return idx == 0 ? self.fst() : self.__n4a5cf88b4b2d1c20314c1bf2().apply(idx - 1); }
-            public static string stringPrefix(SeqViewLike.Prepended self) { return self.__n4a5cf88b4b2d1c20314c1bf2().stringPrefix() + "A"; }
+            public static Iterator iterator(SeqViewLike.Prepended self) { return new Iterator(TraversableOnceClass.each(self.seqViewPrependedOuter()).Prepend(self.fst())); }
+            public static int length(SeqViewLike.Prepended self) { return self.seqViewPrependedOuter().length() + 1; }
+            public static object apply(SeqViewLike.Prepended self, int idx) { checkIndex(self, idx); return idx == 0 ? self.fst() : self.seqViewPrependedOuter().apply(idx - 1); }
+            public static string stringPrefix(SeqViewLike.Prepended self) { return self.seqViewPrependedOuter().stringPrefix() + "A"; }
         }
 
         public static class FilteredClass
@@ -184,11 +184,11 @@ namespace scala.collection
             public static void initialize(SeqViewLike.Filtered self) { }
             public static int[] index(SeqViewLike.Filtered self)
             {
-                SeqViewLike xs = self.__n739eab0f3cc71b4c4ff1c7db();
+                SeqViewLike xs = self.seqViewFilteredOuter();
                 return Enumerable.Range(0, xs.length()).Where(i => TraversableOnceClass.test(self.pred(), xs.apply(i))).ToArray();
             }
             public static int length(SeqViewLike.Filtered self) { return self.index().Length; }
-            public static object apply(SeqViewLike.Filtered self, int idx) { return self.__n739eab0f3cc71b4c4ff1c7db().apply(self.index()[idx]); }
+            public static object apply(SeqViewLike.Filtered self, int idx) { return self.seqViewFilteredOuter().apply(self.index()[idx]); }
         }
 
         public static class FlatMappedClass
@@ -228,9 +228,9 @@ namespace scala.collection
         public static class DroppedWhileClass
         {
             public static void initialize(SeqViewLike.DroppedWhile self) { }
-            private static int start(SeqViewLike.DroppedWhile self) { return self.__n9443bd0119452c01bf70552c().prefixLength(self.pred()); }
-            public static int length(SeqViewLike.DroppedWhile self) { return self.__n9443bd0119452c01bf70552c().length() - start(self); }
-            public static object apply(SeqViewLike.DroppedWhile self, int idx) { checkIndex(self, idx); return self.__n9443bd0119452c01bf70552c().apply(idx + start(self)); }
+            private static int start(SeqViewLike.DroppedWhile self) { return self.seqViewDroppedWhileOuter().prefixLength(self.pred()); }
+            public static int length(SeqViewLike.DroppedWhile self) { return self.seqViewDroppedWhileOuter().length() - start(self); }
+            public static object apply(SeqViewLike.DroppedWhile self, int idx) { checkIndex(self, idx); return self.seqViewDroppedWhileOuter().apply(idx + start(self)); }
         }
 
         public static class TakenWhileClass

@@ -48,9 +48,9 @@ namespace scala.collection
             {
                 global::scala.collection.TraversableViewLike.DroppedWhileClass.@foreach(this, f);
             }
-            public global::scala.Function1 __n1685126eac391c7e24398181(global::scala.Function1 g)
+            public global::scala.Function1 composeLongToDouble(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized6(this, g);
+                return Function1Class.composeLongToDouble(this, g);
             }
             public bool sameElements(global::scala.collection.Iterable that)
             {
@@ -68,21 +68,21 @@ namespace scala.collection
             {
                 return IterableViewLikeClass.zipAll(this, that, thisElem, thatElem, bf);
             }
-            public long __nc9a785020a9bb1d03ca76aa5(int v1)
+            public long applyIntToLong(int v1)
             {
                 return Function1Class.applyIntToLong(this, v1);
             }
-            public void __n24f32eb4873f4e01c315570e(long v1)
+            public void applyLongToUnit(long v1)
             {
                 Function1Class.applyLongToUnit(this, v1);
             }
-            public global::scala.Function1 __n4964cd8302df191af6c3bb4d(global::scala.Function1 g)
+            public global::scala.Function1 andThenDoubleToInt(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized7(this, g);
+                return Function1Class.andThenDoubleToInt(this, g);
             }
-            public object __n2fde871cba49c75484322257(object z, global::scala.Function2 op)
+            public object foldRightOperator(object z, global::scala.Function2 op)
             {
-                return TraversableOnceClass.symbolicFold1(this, z, op);
+                return TraversableOnceClass.foldRightOperator(this, z, op);
             }
             public object product(global::scala.math.Numeric num)
             {
@@ -92,7 +92,7 @@ namespace scala.collection
             {
                 return TraversableViewLikeClass.scanLeft(this, z, op, bf);
             }
-            public void __nf640b9bcacc481d7dd411358(int v1)
+            public void applyIntToUnit(int v1)
             {
                 Function1Class.applyIntToUnit(this, v1);
             }
@@ -112,9 +112,9 @@ namespace scala.collection
             {
                 return IterableViewLikeClass.grouped(this, size);
             }
-            public global::scala.Function1 __n9a000eb5b0d93f7d95d9f022(global::scala.Function1 g)
+            public global::scala.Function1 andThenIntToInt(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized8(this, g);
+                return Function1Class.andThenIntToInt(this, g);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newAppended(global::scala.collection.Traversable that)
             {
@@ -159,7 +159,7 @@ namespace scala.collection
             {
                 return global::scala.collection.generic.GenericTraversableTemplateClass.flatten(this, asTraversable);
             }
-            public global::scala.collection.IterableViewLike __n3c34a56b079d696144665620()
+            public global::scala.collection.IterableViewLike iterableViewDroppedWhileOuter()
             {
                 return this.outerView;
             }
@@ -199,9 +199,9 @@ namespace scala.collection
             {
                 return SeqLikeClass.startsWith((global::scala.collection.SeqLike)this, that, offset);
             }
-            public global::scala.Function1 __n26bd2ba58fab00b4d2c83a5b(global::scala.Function1 g)
+            public global::scala.Function1 composeIntToDouble(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized9(this, g);
+                return Function1Class.composeIntToDouble(this, g);
             }
             public int lastIndexOf(object elem, int end)
             {
@@ -219,9 +219,9 @@ namespace scala.collection
             {
                 return IterableViewLikeClass.zipWithIndex(this, bf);
             }
-            public global::scala.Function1 __n05a63e578eb4612303dcc9bc(global::scala.Function1 g)
+            public global::scala.Function1 composeDoubleToInt(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized10(this, g);
+                return Function1Class.composeDoubleToInt(this, g);
             }
             public bool corresponds(global::scala.collection.Seq that, global::scala.Function2 p)
             {
@@ -231,13 +231,13 @@ namespace scala.collection
             {
                 return SeqLikeClass.startsWith((global::scala.collection.SeqLike)this, that);
             }
-            public bool __n25be03761d56407385ae0dc8(double v1)
+            public bool applyDoubleToBoolean(double v1)
             {
                 return Function1Class.applyDoubleToBoolean(this, v1);
             }
-            public global::scala.Function1 __nf6a5e9d60d960f0ca064d412(global::scala.Function1 g)
+            public global::scala.Function1 andThenLongToDouble(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized11(this, g);
+                return Function1Class.andThenLongToDouble(this, g);
             }
             public object takeRight(int n)
             {
@@ -247,9 +247,9 @@ namespace scala.collection
             {
                 return ((global::scala.collection.SeqViewLike)this).newForced(xs);
             }
-            public global::scala.Function1 __n5b95b3074ad35af63eeb2828(global::scala.Function1 g)
+            public global::scala.Function1 andThenDoubleToLong(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized12(this, g);
+                return Function1Class.andThenDoubleToLong(this, g);
             }
             public global::scala.collection.Iterator iterator()
             {
@@ -299,9 +299,9 @@ namespace scala.collection
             {
                 return SeqViewLikeClass.patch(this, from, patch, replaced, bf);
             }
-            public global::scala.Function1 __ndd053629b6994e20d3b4fe5c(global::scala.Function1 g)
+            public global::scala.Function1 composeLongToInt(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized13(this, g);
+                return Function1Class.composeLongToInt(this, g);
             }
             object global::scala.collection.TraversableLike.filter(global::scala.Function1 p)
             {
@@ -311,21 +311,21 @@ namespace scala.collection
             {
                 return ((global::scala.collection.SeqLike)this).view(from, until);
             }
-            public global::scala.Function1 __nc1384c0e604ec08ae82748c2(global::scala.Function1 g)
+            public global::scala.Function1 andThenLongToInt(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized14(this, g);
+                return Function1Class.andThenLongToInt(this, g);
             }
-            public global::scala.Function1 __nc199903cd7ab0dcabae58ef7(global::scala.Function1 g)
+            public global::scala.Function1 composeDoubleToBoolean(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized15(this, g);
+                return Function1Class.composeDoubleToBoolean(this, g);
             }
             public int findLastIndexOf(global::scala.Function1 p)
             {
                 return SeqLikeClass.findLastIndexOf(this, p);
             }
-            public object __nff21525e9592127a0895fdc0(object elem, global::scala.collection.generic.CanBuildFrom bf)
+            public object prepended(object elem, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return SeqViewLikeClass.elementOperator1(this, elem, bf);
+                return SeqViewLikeClass.prepended(this, elem, bf);
             }
             public object apply(int idx)
             {
@@ -335,17 +335,17 @@ namespace scala.collection
             {
                 return TraversableLikeClass.withFilter(this, p);
             }
-            public global::scala.collection.TraversableViewLike __ndeb0b1f5317c89fbab2c06da()
+            public global::scala.collection.TraversableViewLike traversableViewDroppedWhileOuter()
             {
                 return this.outerView;
             }
-            public global::scala.Function1 __n25f55488ec5d838d69450cd6(global::scala.Function1 g)
+            public global::scala.Function1 composeIntToBoolean(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized16(this, g);
+                return Function1Class.composeIntToBoolean(this, g);
             }
-            public global::scala.Function1 __n085841925d637aba22c65573(global::scala.Function1 g)
+            public global::scala.Function1 composeIntToUnit(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized17(this, g);
+                return Function1Class.composeIntToUnit(this, g);
             }
             public global::scala.collection.Iterator elements()
             {
@@ -359,9 +359,9 @@ namespace scala.collection
             {
                 return SeqLikeClass.distinct(this);
             }
-            public global::scala.Function1 __ne330edee1dd42a7f46951e8c(global::scala.Function1 g)
+            public global::scala.Function1 composeDoubleToLong(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized18(this, g);
+                return Function1Class.composeDoubleToLong(this, g);
             }
             public object force(global::scala.collection.generic.CanBuildFrom bf)
             {
@@ -371,23 +371,23 @@ namespace scala.collection
             {
                 return TraversableOnceClass.toIndexedSeq(this);
             }
-            public global::scala.Function1 __n8c71fd3dbfbb4d06c13897d4(global::scala.Function1 g)
+            public global::scala.Function1 andThenIntToBoolean(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized19(this, g);
+                return Function1Class.andThenIntToBoolean(this, g);
             }
-            public double __n64e87a3bca82d1cc1364ef9e(int v1)
+            public double applyIntToDouble(int v1)
             {
                 return Function1Class.applyIntToDouble(this, v1);
             }
-            public global::scala.Function1 __n9af51d61006ba4783038c182(global::scala.Function1 g)
+            public global::scala.Function1 composeIntToLong(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized20(this, g);
+                return Function1Class.composeIntToLong(this, g);
             }
             public object foldLeft(object z, global::scala.Function2 op)
             {
                 return TraversableOnceClass.foldLeft(this, z, op);
             }
-            public long __n15c804c026e21aaf3eef4dd7(double v1)
+            public long applyDoubleToLong(double v1)
             {
                 return Function1Class.applyDoubleToLong(this, v1);
             }
@@ -407,9 +407,9 @@ namespace scala.collection
             {
                 return SeqLikeClass.segmentLength(this, p, from);
             }
-            public global::scala.Function1 __n7e1b1c532e9b935b7028ce0e(global::scala.Function1 g)
+            public global::scala.Function1 andThenDoubleToDouble(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized21(this, g);
+                return Function1Class.andThenDoubleToDouble(this, g);
             }
             public global::scala.Function1 compose(global::scala.Function1 g)
             {
@@ -427,9 +427,9 @@ namespace scala.collection
             {
                 return TraversableViewLikeClass.filter(this, p);
             }
-            public global::scala.Function1 __n6112203b6fae4926baa76d44(global::scala.Function1 g)
+            public global::scala.Function1 andThenIntToUnit(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized22(this, g);
+                return Function1Class.andThenIntToUnit(this, g);
             }
             public global::scala.collection.immutable.List toList()
             {
@@ -487,17 +487,17 @@ namespace scala.collection
             {
                 return TraversableLikeClass.toTraversable(this);
             }
-            public global::scala.Function1 __n4b2c4340bde45b777fe322c1(global::scala.Function1 g)
+            public global::scala.Function1 andThenDoubleToBoolean(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized23(this, g);
+                return Function1Class.andThenDoubleToBoolean(this, g);
             }
             public object slice(int from, int until)
             {
                 return ((global::scala.collection.TraversableViewLike)this).slice(from, until);
             }
-            public global::scala.Function1 __n79df306a34e5c41904576311(global::scala.Function1 g)
+            public global::scala.Function1 composeDoubleToUnit(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized24(this, g);
+                return Function1Class.composeDoubleToUnit(this, g);
             }
             global::scala.collection.Traversable global::scala.collection.TraversableLike.thisCollection()
             {
@@ -523,9 +523,9 @@ namespace scala.collection
             {
                 return IterableLikeClass.sliding((global::scala.collection.IterableLike)this, size);
             }
-            public global::scala.Function1 __n4f61cac262ccfb16f00eb44c(global::scala.Function1 g)
+            public global::scala.Function1 andThenDoubleToUnit(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized25(this, g);
+                return Function1Class.andThenDoubleToUnit(this, g);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableViewLike.takeWhile(global::scala.Function1 p)
             {
@@ -579,9 +579,9 @@ namespace scala.collection
             {
                 return IterableLikeClass.dropRight(this, n);
             }
-            public global::scala.Function1 __n4de406fb007881a514ef2475(global::scala.Function1 g)
+            public global::scala.Function1 andThenIntToLong(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized26(this, g);
+                return Function1Class.andThenIntToLong(this, g);
             }
             public void copyToArray(object xs, int start)
             {
@@ -603,7 +603,7 @@ namespace scala.collection
             {
                 return TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this);
             }
-            public int __n723a8db6eaeea47f355e411f(double v1)
+            public int applyDoubleToInt(double v1)
             {
                 return Function1Class.applyDoubleToInt(this, v1);
             }
@@ -611,9 +611,9 @@ namespace scala.collection
             {
                 return TraversableLikeClass.repr(this);
             }
-            public global::scala.Function1 __nc2ac5d48c4368e9a488935d4(global::scala.Function1 g)
+            public global::scala.Function1 composeLongToBoolean(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized27(this, g);
+                return Function1Class.composeLongToBoolean(this, g);
             }
             public global::scala.collection.SeqViewLike.Transformed newZipped(global::scala.collection.Iterable that)
             {
@@ -623,7 +623,7 @@ namespace scala.collection
             {
                 return TraversableViewLikeClass.newBuilder(this);
             }
-            public long __n5a0cee705c2210ebf37a02a7(long v1)
+            public long applyLongToLong(long v1)
             {
                 return Function1Class.applyLongToLong(this, v1);
             }
@@ -639,9 +639,9 @@ namespace scala.collection
             {
                 return IterableLikeClass.exists(this, p);
             }
-            public object __n7bd1fb65cf01537da06ca72d(object z, global::scala.Function2 op)
+            public object foldLeftOperator(object z, global::scala.Function2 op)
             {
-                return TraversableOnceClass.symbolicFold2(this, z, op);
+                return TraversableOnceClass.foldLeftOperator(this, z, op);
             }
             public global::scala.collection.SeqView projection()
             {
@@ -651,9 +651,9 @@ namespace scala.collection
             {
                 return TraversableLikeClass.filterNot(this, p);
             }
-            public global::scala.Function1 __nfb4c328b3692a0c974d1b893(global::scala.Function1 g)
+            public global::scala.Function1 andThenLongToBoolean(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized28(this, g);
+                return Function1Class.andThenLongToBoolean(this, g);
             }
             public string mkString(string start, string sep, string end)
             {
@@ -675,13 +675,13 @@ namespace scala.collection
             {
                 return SeqLikeClass.endsWith(this, that);
             }
-            public global::scala.Function1 __nb14d427ef9f33dd855c42bab(global::scala.Function1 g)
+            public global::scala.Function1 composeLongToLong(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized29(this, g);
+                return Function1Class.composeLongToLong(this, g);
             }
-            public global::scala.Function1 __n6bd51072f1debcd6865d7c30(global::scala.Function1 g)
+            public global::scala.Function1 composeIntToInt(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized30(this, g);
+                return Function1Class.composeIntToInt(this, g);
             }
             public global::scala.Function1 lift()
             {
@@ -703,11 +703,11 @@ namespace scala.collection
             {
                 return SeqViewLikeClass.newFlatMapped(this, f);
             }
-            public global::scala.collection.SeqViewLike __n9443bd0119452c01bf70552c()
+            public global::scala.collection.SeqViewLike seqViewDroppedWhileOuter()
             {
                 return this.outerView;
             }
-            public bool __n74c547014e18bf6e1fffea82(long v1)
+            public bool applyLongToBoolean(long v1)
             {
                 return Function1Class.applyLongToBoolean(this, v1);
             }
@@ -715,7 +715,7 @@ namespace scala.collection
             {
                 return SeqViewLikeClass.intersect(this, that);
             }
-            public bool __nf095ed948d434292d8e03182(int v1)
+            public bool applyIntToBoolean(int v1)
             {
                 return Function1Class.applyIntToBoolean(this, v1);
             }
@@ -763,9 +763,9 @@ namespace scala.collection
             {
                 return SeqLikeClass.lengthCompare(this, len);
             }
-            public object __nca7d1c70e166d99a74874b18(object elem, global::scala.collection.generic.CanBuildFrom bf)
+            public object appended(object elem, global::scala.collection.generic.CanBuildFrom bf)
             {
-                return SeqViewLikeClass.elementOperator2(this, elem, bf);
+                return SeqViewLikeClass.appended(this, elem, bf);
             }
             global::scala.collection.Iterable global::scala.collection.IterableLike.thisCollection()
             {
@@ -787,15 +787,15 @@ namespace scala.collection
             {
                 return SeqLikeClass.size(this);
             }
-            public global::scala.Function1 __nc8c69ad60b7a34077d5b52e2(global::scala.Function1 g)
+            public global::scala.Function1 composeDoubleToDouble(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized1(this, g);
+                return Function1Class.composeDoubleToDouble(this, g);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newZippedAll(global::scala.collection.Iterable that, object _thisElem, object _thatElem)
             {
                 return ((global::scala.collection.SeqViewLike)this).newZippedAll(that, _thisElem, _thatElem);
             }
-            public double __n789df7b34ccca8c7b1bce7b5(double v1)
+            public double applyDoubleToDouble(double v1)
             {
                 return Function1Class.applyDoubleToDouble(this, v1);
             }
@@ -803,7 +803,7 @@ namespace scala.collection
             {
                 return IterableViewLikeClass.sliding(this, size, step);
             }
-            public global::scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
+            public global::scala.collection.TraversableViewLike traversableViewTransformedOuter()
             {
                 return this.outerView;
             }
@@ -892,13 +892,13 @@ namespace scala.collection
             {
                 return ((global::scala.collection.SeqViewLike)this).newForced(xs);
             }
-            public global::scala.Function1 __n04c479f68bcd71b3d0b5ec58(global::scala.Function1 g)
+            public global::scala.Function1 composeLongToUnit(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized2(this, g);
+                return Function1Class.composeLongToUnit(this, g);
             }
-            public global::scala.Function1 __nb266df7aebf926cdd3013db9(global::scala.Function1 g)
+            public global::scala.Function1 andThenIntToDouble(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized3(this, g);
+                return Function1Class.andThenIntToDouble(this, g);
             }
             public void copyToArray(object xs)
             {
@@ -928,9 +928,9 @@ namespace scala.collection
             {
                 return SeqLikeClass.sortBy(this, f, ord);
             }
-            public global::scala.Function1 __nf2b7e2c6efa802723c32baa4(global::scala.Function1 g)
+            public global::scala.Function1 andThenLongToUnit(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized4(this, g);
+                return Function1Class.andThenLongToUnit(this, g);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableLike.view(int from, int until)
             {
@@ -948,7 +948,7 @@ namespace scala.collection
             {
                 return TraversableOnceClass.toArray(this, manifest);
             }
-            public global::scala.collection.TraversableViewLike __nf3ef4df05a3fc550cf1fe295()
+            public global::scala.collection.TraversableViewLike traversableViewTransformedOuter()
             {
                 return this.outerView;
             }
@@ -960,7 +960,7 @@ namespace scala.collection
             {
                 return SeqViewLikeClass.reverse(this);
             }
-            public object __n292ef0feb7bcbe716e093116(global::scala.collection.TraversableOnce xs, global::scala.collection.generic.CanBuildFrom bf)
+            public object concat(global::scala.collection.TraversableOnce xs, global::scala.collection.generic.CanBuildFrom bf)
             {
                 return TraversableViewLikeClass.concat(this, xs, bf);
             }
@@ -972,7 +972,7 @@ namespace scala.collection
             {
                 return TraversableOnceClass.reduceLeftOption(this, op);
             }
-            public void __nfa3bde34619d97b1d14d218f(double v1)
+            public void applyDoubleToUnit(double v1)
             {
                 Function1Class.applyDoubleToUnit(this, v1);
             }
@@ -1008,9 +1008,9 @@ namespace scala.collection
             {
                 return SeqLikeClass.equalsWith(this, that, f);
             }
-            public global::scala.Function1 __n18b040c2e9cc452c35cee899(global::scala.Function1 g)
+            public global::scala.Function1 andThenLongToLong(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized5(this, g);
+                return Function1Class.andThenLongToLong(this, g);
             }
             public int lastIndexOfSlice(global::scala.collection.Seq that, int end)
             {
@@ -1068,15 +1068,15 @@ namespace scala.collection
             {
                 return ((global::scala.collection.SeqLike)this).toCollection(repr);
             }
-            public int __n720f5200538d897fdf605b54(long v1)
+            public int applyLongToInt(long v1)
             {
                 return Function1Class.applyLongToInt(this, v1);
             }
-            public double __nc302750ee71b112b9be7ff1d(long v1)
+            public double applyLongToDouble(long v1)
             {
                 return Function1Class.applyLongToDouble(this, v1);
             }
-            public int __nd8c9ea3be0153456303f6547(int v1)
+            public int applyIntToInt(int v1)
             {
                 return Function1Class.applyIntToInt(this, v1);
             }
@@ -1131,9 +1131,9 @@ namespace scala.collection
                 };
                 return this.lenCache;
             }
-            public global::scala.Function1 __n1685126eac391c7e24398181(global::scala.Function1 g)
+            public global::scala.Function1 composeLongToDouble(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized6(this, g);
+                return Function1Class.composeLongToDouble(this, g);
             }
             public bool sameElements(global::scala.collection.Iterable that)
             {
@@ -1151,21 +1151,21 @@ namespace scala.collection
             {
                 return IterableViewLikeClass.zipAll(this, that, thisElem, thatElem, bf);
             }
-            public long __nc9a785020a9bb1d03ca76aa5(int v1)
+            public long applyIntToLong(int v1)
             {
                 return Function1Class.applyIntToLong(this, v1);
             }
-            public void __n24f32eb4873f4e01c315570e(long v1)
+            public void applyLongToUnit(long v1)
             {
                 Function1Class.applyLongToUnit(this, v1);
             }
-            public global::scala.Function1 __n4964cd8302df191af6c3bb4d(global::scala.Function1 g)
+            public global::scala.Function1 andThenDoubleToInt(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized7(this, g);
+                return Function1Class.andThenDoubleToInt(this, g);
             }
-            public object __n2fde871cba49c75484322257(object z, global::scala.Function2 op)
+            public object foldRightOperator(object z, global::scala.Function2 op)
             {
-                return TraversableOnceClass.symbolicFold1(this, z, op);
+                return TraversableOnceClass.foldRightOperator(this, z, op);
             }
             public object product(global::scala.math.Numeric num)
             {
@@ -1175,7 +1175,7 @@ namespace scala.collection
             {
                 return TraversableViewLikeClass.scanLeft(this, z, op, bf);
             }
-            public void __nf640b9bcacc481d7dd411358(int v1)
+            public void applyIntToUnit(int v1)
             {
                 Function1Class.applyIntToUnit(this, v1);
             }
@@ -1195,9 +1195,9 @@ namespace scala.collection
             {
                 return IterableViewLikeClass.grouped(this, size);
             }
-            public global::scala.Function1 __n9a000eb5b0d93f7d95d9f022(global::scala.Function1 g)
+            public global::scala.Function1 andThenIntToInt(global::scala.Function1 g)
             {
-                return Function1Class.combineSpecialized8(this, g);
+                return Function1Class.andThenIntToInt(this, g);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newAppended(global::scala.collection.Traversable that)
             {
