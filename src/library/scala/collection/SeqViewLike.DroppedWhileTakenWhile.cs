@@ -58,7 +58,7 @@ namespace scala.collection
             }
             public string mkString(string sep)
             {
-                return TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this, sep);
+                return TraversableOnceClass.mkString(this, sep);
             }
             public bool isDefinedAt(int idx)
             {
@@ -153,7 +153,7 @@ namespace scala.collection
             }
             public global::scala.collection.SeqView view(int from, int until)
             {
-                return SeqLikeClass.view((global::scala.collection.SeqLike)this, from, until);
+                return SeqLikeClass.view(this, from, until);
             }
             public global::scala.collection.Traversable flatten(global::scala.Function1 asTraversable)
             {
@@ -165,7 +165,7 @@ namespace scala.collection
             }
             public int indexWhere(global::scala.Function1 p, int from)
             {
-                return SeqLikeClass.indexWhere((global::scala.collection.SeqLike)this, p, from);
+                return SeqLikeClass.indexWhere(this, p, from);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableLike.view()
             {
@@ -197,7 +197,7 @@ namespace scala.collection
             }
             public bool startsWith(global::scala.collection.Seq that, int offset)
             {
-                return SeqLikeClass.startsWith((global::scala.collection.SeqLike)this, that, offset);
+                return SeqLikeClass.startsWith(this, that, offset);
             }
             public global::scala.Function1 composeIntToDouble(global::scala.Function1 g)
             {
@@ -205,15 +205,15 @@ namespace scala.collection
             }
             public int lastIndexOf(object elem, int end)
             {
-                return SeqLikeClass.lastIndexOf((global::scala.collection.SeqLike)this, elem, end);
+                return SeqLikeClass.lastIndexOf(this, elem, end);
             }
             public int indexOf(object elem)
             {
-                return SeqLikeClass.indexOf((global::scala.collection.SeqLike)this, elem);
+                return SeqLikeClass.indexOf(this, elem);
             }
             public int indexOfSlice(global::scala.collection.Seq that)
             {
-                return SeqLikeClass.indexOfSlice((global::scala.collection.SeqLike)this, that);
+                return SeqLikeClass.indexOfSlice(this, that);
             }
             public object zipWithIndex(global::scala.collection.generic.CanBuildFrom bf)
             {
@@ -229,7 +229,7 @@ namespace scala.collection
             }
             public bool startsWith(global::scala.collection.Seq that)
             {
-                return SeqLikeClass.startsWith((global::scala.collection.SeqLike)this, that);
+                return SeqLikeClass.startsWith(this, that);
             }
             public bool applyDoubleToBoolean(double v1)
             {
@@ -289,7 +289,7 @@ namespace scala.collection
             }
             public global::scala.collection.SeqView view()
             {
-                return SeqLikeClass.view((global::scala.collection.SeqLike)this);
+                return SeqLikeClass.view(this);
             }
             public string stringPrefix()
             {
@@ -353,7 +353,7 @@ namespace scala.collection
             }
             public global::scala.collection.mutable.StringBuilder addString(global::scala.collection.mutable.StringBuilder b)
             {
-                return TraversableOnceClass.addString((global::scala.collection.TraversableOnce)this, b);
+                return TraversableOnceClass.addString(this, b);
             }
             public object distinct()
             {
@@ -401,7 +401,7 @@ namespace scala.collection
             }
             public global::scala.collection.mutable.StringBuilder addString(global::scala.collection.mutable.StringBuilder b, string start, string sep, string end)
             {
-                return TraversableOnceClass.addString((global::scala.collection.TraversableOnce)this, b, start, sep, end);
+                return TraversableOnceClass.addString(this, b, start, sep, end);
             }
             public int segmentLength(global::scala.Function1 p, int from)
             {
@@ -445,7 +445,7 @@ namespace scala.collection
             }
             public int lastIndexOf(object elem)
             {
-                return SeqLikeClass.lastIndexOf((global::scala.collection.SeqLike)this, elem);
+                return SeqLikeClass.lastIndexOf(this, elem);
             }
             public global::scala.collection.Iterator reverseIterator()
             {
@@ -509,7 +509,7 @@ namespace scala.collection
             }
             public int lastIndexWhere(global::scala.Function1 p, int end)
             {
-                return SeqLikeClass.lastIndexWhere((global::scala.collection.SeqLike)this, p, end);
+                return SeqLikeClass.lastIndexWhere(this, p, end);
             }
             global::scala.collection.TraversableView global::scala.collection.TraversableViewLike.dropWhile(global::scala.Function1 p)
             {
@@ -521,7 +521,7 @@ namespace scala.collection
             }
             public global::scala.collection.Iterator sliding(int size)
             {
-                return IterableLikeClass.sliding((global::scala.collection.IterableLike)this, size);
+                return IterableLikeClass.sliding(this, size);
             }
             public global::scala.Function1 andThenDoubleToUnit(global::scala.Function1 g)
             {
@@ -553,7 +553,7 @@ namespace scala.collection
             }
             public int indexOf(object elem, int from)
             {
-                return SeqLikeClass.indexOf((global::scala.collection.SeqLike)this, elem, from);
+                return SeqLikeClass.indexOf(this, elem, from);
             }
             public object foldRight(object z, global::scala.Function2 op)
             {
@@ -585,7 +585,7 @@ namespace scala.collection
             }
             public void copyToArray(object xs, int start)
             {
-                TraversableOnceClass.copyToArray((global::scala.collection.TraversableOnce)this, xs, start);
+                TraversableOnceClass.copyToArray(this, xs, start);
             }
             public global::scala.Option firstOption()
             {
@@ -601,7 +601,7 @@ namespace scala.collection
             }
             public string mkString()
             {
-                return TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this);
+                return TraversableOnceClass.mkString(this);
             }
             public int applyDoubleToInt(double v1)
             {
@@ -657,7 +657,7 @@ namespace scala.collection
             }
             public string mkString(string start, string sep, string end)
             {
-                return TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this, start, sep, end);
+                return TraversableOnceClass.mkString(this, start, sep, end);
             }
             public int count(global::scala.Function1 p)
             {
@@ -697,7 +697,7 @@ namespace scala.collection
             }
             public int lastIndexOfSlice(global::scala.collection.Seq that)
             {
-                return SeqLikeClass.lastIndexOfSlice((global::scala.collection.SeqLike)this, that);
+                return SeqLikeClass.lastIndexOfSlice(this, that);
             }
             public global::scala.collection.SeqViewLike.Transformed newFlatMapped(global::scala.Function1 f)
             {
@@ -902,11 +902,11 @@ namespace scala.collection
             }
             public void copyToArray(object xs)
             {
-                TraversableOnceClass.copyToArray((global::scala.collection.TraversableOnce)this, xs);
+                TraversableOnceClass.copyToArray(this, xs);
             }
             public int lastIndexWhere(global::scala.Function1 p)
             {
-                return SeqLikeClass.lastIndexWhere((global::scala.collection.SeqLike)this, p);
+                return SeqLikeClass.lastIndexWhere(this, p);
             }
             global::scala.collection.IterableViewLike.Transformed global::scala.collection.IterableViewLike.newSliced(int _from, int _until)
             {
@@ -966,7 +966,7 @@ namespace scala.collection
             }
             public int indexOfSlice(global::scala.collection.Seq that, int from)
             {
-                return SeqLikeClass.indexOfSlice((global::scala.collection.SeqLike)this, that, from);
+                return SeqLikeClass.indexOfSlice(this, that, from);
             }
             public global::scala.Option reduceLeftOption(global::scala.Function2 op)
             {
@@ -1014,7 +1014,7 @@ namespace scala.collection
             }
             public int lastIndexOfSlice(global::scala.collection.Seq that, int end)
             {
-                return SeqLikeClass.lastIndexOfSlice((global::scala.collection.SeqLike)this, that, end);
+                return SeqLikeClass.lastIndexOfSlice(this, that, end);
             }
             public object takeWhile(global::scala.Function1 p)
             {
@@ -1038,7 +1038,7 @@ namespace scala.collection
             }
             public int indexWhere(global::scala.Function1 p)
             {
-                return SeqLikeClass.indexWhere((global::scala.collection.SeqLike)this, p);
+                return SeqLikeClass.indexWhere(this, p);
             }
             public object head()
             {
@@ -1106,7 +1106,7 @@ namespace scala.collection
             }
             public global::scala.collection.mutable.StringBuilder addString(global::scala.collection.mutable.StringBuilder b, string sep)
             {
-                return TraversableOnceClass.addString((global::scala.collection.TraversableOnce)this, b, sep);
+                return TraversableOnceClass.addString(this, b, sep);
             }
             public global::scala.collection.Iterable toIterable()
             {
@@ -1141,7 +1141,7 @@ namespace scala.collection
             }
             public string mkString(string sep)
             {
-                return TraversableOnceClass.mkString((global::scala.collection.TraversableOnce)this, sep);
+                return TraversableOnceClass.mkString(this, sep);
             }
             public bool isDefinedAt(int idx)
             {
@@ -1236,7 +1236,7 @@ namespace scala.collection
             }
             public global::scala.collection.SeqView view(int from, int until)
             {
-                return SeqLikeClass.view((global::scala.collection.SeqLike)this, from, until);
+                return SeqLikeClass.view(this, from, until);
             }
             public global::scala.collection.Traversable flatten(global::scala.Function1 asTraversable)
             {

@@ -209,12 +209,12 @@ namespace scala.collection
 
 			public void copyToArray(object xs)
 			{
-				scala.collection.TraversableOnceClass.copyToArray((scala.collection.TraversableOnce)this, xs);
+				scala.collection.TraversableOnceClass.copyToArray(this, xs);
 			}
 
 			public int lastIndexWhere(scala.Function1 p)
 			{
-				return scala.collection.SeqLikeClass.lastIndexWhere((scala.collection.SeqLike)this, p);
+				return scala.collection.SeqLikeClass.lastIndexWhere(this, p);
 			}
 
 			scala.collection.IterableViewLike.Transformed scala.collection.IterableViewLike.newSliced(int _from, int _until)
@@ -289,7 +289,7 @@ namespace scala.collection
 
 			public int indexOfSlice(scala.collection.Seq that, int from)
 			{
-				return scala.collection.SeqLikeClass.indexOfSlice((scala.collection.SeqLike)this, that, from);
+				return scala.collection.SeqLikeClass.indexOfSlice(this, that, from);
 			}
 
 			public scala.Option reduceLeftOption(scala.Function2 op)
@@ -349,7 +349,7 @@ namespace scala.collection
 
 			public int lastIndexOfSlice(scala.collection.Seq that, int end)
 			{
-				return scala.collection.SeqLikeClass.lastIndexOfSlice((scala.collection.SeqLike)this, that, end);
+				return scala.collection.SeqLikeClass.lastIndexOfSlice(this, that, end);
 			}
 
 			object scala.collection.TraversableLike.takeWhile(scala.Function1 p)
@@ -379,7 +379,7 @@ namespace scala.collection
 
 			public int indexWhere(scala.Function1 p)
 			{
-				return scala.collection.SeqLikeClass.indexWhere((scala.collection.SeqLike)this, p);
+				return scala.collection.SeqLikeClass.indexWhere(this, p);
 			}
 
 			public object head()
@@ -480,7 +480,7 @@ namespace scala.collection
 
 			public scala.collection.mutable.StringBuilder addString(scala.collection.mutable.StringBuilder b, string sep)
 			{
-				return scala.collection.TraversableOnceClass.addString((scala.collection.TraversableOnce)this, b, sep);
+				return scala.collection.TraversableOnceClass.addString(this, b, sep);
 			}
 
 			public scala.collection.Iterable toIterable()
@@ -510,7 +510,7 @@ namespace scala.collection
 
 			public string mkString(string sep)
 			{
-				return scala.collection.TraversableOnceClass.mkString((scala.collection.TraversableOnce)this, sep);
+				return scala.collection.TraversableOnceClass.mkString(this, sep);
 			}
 
 			public bool isDefinedAt(int idx)
@@ -631,7 +631,7 @@ namespace scala.collection
 
 			public scala.collection.SeqView view(int from, int until)
 			{
-				return scala.collection.SeqLikeClass.view((scala.collection.SeqLike)this, from, until);
+				return scala.collection.SeqLikeClass.view(this, from, until);
 			}
 
 			public scala.collection.Traversable flatten(scala.Function1 asTraversable)
@@ -641,7 +641,7 @@ namespace scala.collection
 
 			public int indexWhere(scala.Function1 p, int from)
 			{
-				return scala.collection.SeqLikeClass.indexWhere((scala.collection.SeqLike)this, p, from);
+				return scala.collection.SeqLikeClass.indexWhere(this, p, from);
 			}
 
 			scala.collection.TraversableView scala.collection.TraversableLike.view()
@@ -681,7 +681,7 @@ namespace scala.collection
 
 			public bool startsWith(scala.collection.Seq that, int offset)
 			{
-				return scala.collection.SeqLikeClass.startsWith((scala.collection.SeqLike)this, that, offset);
+				return scala.collection.SeqLikeClass.startsWith(this, that, offset);
 			}
 
 			public scala.Function1 composeIntToDouble(scala.Function1 g)
@@ -691,17 +691,17 @@ namespace scala.collection
 
 			public int lastIndexOf(object elem, int end)
 			{
-				return scala.collection.SeqLikeClass.lastIndexOf((scala.collection.SeqLike)this, elem, end);
+				return scala.collection.SeqLikeClass.lastIndexOf(this, elem, end);
 			}
 
 			public int indexOf(object elem)
 			{
-				return scala.collection.SeqLikeClass.indexOf((scala.collection.SeqLike)this, elem);
+				return scala.collection.SeqLikeClass.indexOf(this, elem);
 			}
 
 			public int indexOfSlice(scala.collection.Seq that)
 			{
-				return scala.collection.SeqLikeClass.indexOfSlice((scala.collection.SeqLike)this, that);
+				return scala.collection.SeqLikeClass.indexOfSlice(this, that);
 			}
 
 			public object zipWithIndex(scala.collection.generic.CanBuildFrom bf)
@@ -721,7 +721,7 @@ namespace scala.collection
 
 			public bool startsWith(scala.collection.Seq that)
 			{
-				return scala.collection.SeqLikeClass.startsWith((scala.collection.SeqLike)this, that);
+				return scala.collection.SeqLikeClass.startsWith(this, that);
 			}
 
 			public bool applyDoubleToBoolean(double v1)
@@ -796,7 +796,7 @@ namespace scala.collection
 
 			public scala.collection.SeqView view()
 			{
-				return scala.collection.SeqLikeClass.view((scala.collection.SeqLike)this);
+				return scala.collection.SeqLikeClass.view(this);
 			}
 
 			public string stringPrefix()
@@ -871,7 +871,7 @@ namespace scala.collection
 
 			public scala.collection.mutable.StringBuilder addString(scala.collection.mutable.StringBuilder b)
 			{
-				return scala.collection.TraversableOnceClass.addString((scala.collection.TraversableOnce)this, b);
+				return scala.collection.TraversableOnceClass.addString(this, b);
 			}
 
 			public object distinct()
@@ -931,7 +931,7 @@ namespace scala.collection
 
 			public scala.collection.mutable.StringBuilder addString(scala.collection.mutable.StringBuilder b, string start, string sep, string end)
 			{
-				return scala.collection.TraversableOnceClass.addString((scala.collection.TraversableOnce)this, b, start, sep, end);
+				return scala.collection.TraversableOnceClass.addString(this, b, start, sep, end);
 			}
 
 			public int segmentLength(scala.Function1 p, int from)
@@ -991,7 +991,7 @@ namespace scala.collection
 
 			public int lastIndexOf(object elem)
 			{
-				return scala.collection.SeqLikeClass.lastIndexOf((scala.collection.SeqLike)this, elem);
+				return scala.collection.SeqLikeClass.lastIndexOf(this, elem);
 			}
 
 			public scala.collection.Iterator reverseIterator()
@@ -1098,7 +1098,7 @@ namespace scala.collection
 
 			public int lastIndexWhere(scala.Function1 p, int end)
 			{
-				return scala.collection.SeqLikeClass.lastIndexWhere((scala.collection.SeqLike)this, p, end);
+				return scala.collection.SeqLikeClass.lastIndexWhere(this, p, end);
 			}
 
 			public scala.collection.TraversableView dropWhile(scala.Function1 p)
@@ -1113,7 +1113,7 @@ namespace scala.collection
 
 			public scala.collection.Iterator sliding(int size)
 			{
-				return scala.collection.IterableLikeClass.sliding((scala.collection.IterableLike)this, size);
+				return scala.collection.IterableLikeClass.sliding(this, size);
 			}
 
 			public scala.Function1 andThenDoubleToUnit(scala.Function1 g)
@@ -1153,7 +1153,7 @@ namespace scala.collection
 
 			public int indexOf(object elem, int from)
 			{
-				return scala.collection.SeqLikeClass.indexOf((scala.collection.SeqLike)this, elem, from);
+				return scala.collection.SeqLikeClass.indexOf(this, elem, from);
 			}
 
 			public object foldRight(object z, scala.Function2 op)
@@ -1193,7 +1193,7 @@ namespace scala.collection
 
 			public void copyToArray(object xs, int start)
 			{
-				scala.collection.TraversableOnceClass.copyToArray((scala.collection.TraversableOnce)this, xs, start);
+				scala.collection.TraversableOnceClass.copyToArray(this, xs, start);
 			}
 
 			public scala.Option firstOption()
@@ -1213,7 +1213,7 @@ namespace scala.collection
 
 			public string mkString()
 			{
-				return scala.collection.TraversableOnceClass.mkString((scala.collection.TraversableOnce)this);
+				return scala.collection.TraversableOnceClass.mkString(this);
 			}
 
 			public int applyDoubleToInt(double v1)
@@ -1283,7 +1283,7 @@ namespace scala.collection
 
 			public string mkString(string start, string sep, string end)
 			{
-				return scala.collection.TraversableOnceClass.mkString((scala.collection.TraversableOnce)this, start, sep, end);
+				return scala.collection.TraversableOnceClass.mkString(this, start, sep, end);
 			}
 
 			public int count(scala.Function1 p)
@@ -1333,7 +1333,7 @@ namespace scala.collection
 
 			public int lastIndexOfSlice(scala.collection.Seq that)
 			{
-				return scala.collection.SeqLikeClass.lastIndexOfSlice((scala.collection.SeqLike)this, that);
+				return scala.collection.SeqLikeClass.lastIndexOfSlice(this, that);
 			}
 
 			public scala.collection.SeqViewLike.Transformed newFlatMapped(scala.Function1 f)
@@ -1532,12 +1532,12 @@ namespace scala.collection
 
 			public void copyToArray(object xs)
 			{
-				scala.collection.TraversableOnceClass.copyToArray((scala.collection.TraversableOnce)this, xs);
+				scala.collection.TraversableOnceClass.copyToArray(this, xs);
 			}
 
 			public int lastIndexWhere(scala.Function1 p)
 			{
-				return scala.collection.SeqLikeClass.lastIndexWhere((scala.collection.SeqLike)this, p);
+				return scala.collection.SeqLikeClass.lastIndexWhere(this, p);
 			}
 
 			public scala.collection.IterableViewLike.Transformed newSliced(int _from, int _until)
@@ -1612,7 +1612,7 @@ namespace scala.collection
 
 			public int indexOfSlice(scala.collection.Seq that, int from)
 			{
-				return scala.collection.SeqLikeClass.indexOfSlice((scala.collection.SeqLike)this, that, from);
+				return scala.collection.SeqLikeClass.indexOfSlice(this, that, from);
 			}
 
 			public SlicedView(scala.collection.SeqViewLike outer, int from, int until)
