@@ -7,7 +7,7 @@ using static ScalaCollections.Tests.Support;
 
 namespace ScalaCollections.Tests
 {
-    /// <summary>The rules, branches and error paths that the jobs rest on.</summary>
+    /// <summary>The rules, branches and error paths that the operations rest on.</summary>
     public class RuleTests
     {
         [Fact]

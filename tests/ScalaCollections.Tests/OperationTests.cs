@@ -10,8 +10,8 @@ using static ScalaCollections.Tests.Support;
 
 namespace ScalaCollections.Tests
 {
-    /// <summary>One test a job, driven as a caller drives the library: a List, its view, the operation, the elements read back.</summary>
-    public class JobTests
+    /// <summary>One test for each operation, driven as a caller drives the library: a List, its view, the operation, the elements read back.</summary>
+    public class OperationTests
     {
         [Fact]
         public void ListAnswersAsASeq()
@@ -30,7 +30,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job01_ViewOfASequence()
+        public void ViewOfASequence()
         {
             Seq list = L(1, 2, 3, 4);
             SeqView v = list.view();
@@ -46,7 +46,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job02_Patch()
+        public void Patch()
         {
             SeqView v = V(1, 2, 3, 4, 5);
             object patched = v.patch(1, L(9, 9), 2, Bf);
@@ -57,7 +57,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job03_Prepend()
+        public void Prepend()
         {
             object prepended = V(1, 2).prepended(0, Bf);
             Check("0,1,2", prepended);
@@ -66,7 +66,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job04_Filter()
+        public void Filter()
         {
             SeqView v = V(1, 2, 3, 4, 5);
             Function1 even = P(x => x % 2 == 0);
@@ -83,7 +83,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job05_FlatMap()
+        public void FlatMap()
         {
             object flat = V(1, 2, 3).flatMap(F(x => (int)x == 2 ? L() : L(x, x)), Bf);
             Check("1,1,3,3", flat);
@@ -91,7 +91,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job06_Slice()
+        public void Slice()
         {
             SeqView v = V(1, 2, 3, 4, 5);
             Check("2,3", v.slice(1, 3));
@@ -107,7 +107,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job07_DropWhile()
+        public void DropWhile()
         {
             SeqView dropped = (SeqView)V(1, 2, 3, 1).dropWhile(P(x => x < 3));
             Check("3,1", dropped);
@@ -116,7 +116,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job08_TakeWhileAndSpan()
+        public void TakeWhileAndSpan()
         {
             SeqView v = V(1, 2, 3, 1);
             SeqView taken = (SeqView)v.takeWhile(P(x => x < 3));
@@ -128,7 +128,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job09_MapAndReverse()
+        public void MapAndReverse()
         {
             SeqView v = V(1, 2, 3);
             object mapped = v.map(F(x => (int)x * 10), Bf);
@@ -141,7 +141,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job10_Append()
+        public void Append()
         {
             SeqView v = V(1, 2, 3);
             Check("1,2,3,4", v.concat(L(4), Bf));
@@ -151,7 +151,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job11_Zip()
+        public void Zip()
         {
             SeqView v = V(1, 2, 3);
             Check("(1,a),(2,b)", v.zip(L("a", "b"), Bf));
@@ -164,7 +164,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job12_ForcedResults()
+        public void ForcedResults()
         {
             SeqView v = V(3, 1, 2, 1);
             Check("3,2", v.diff(L(1, 1)));
@@ -190,7 +190,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job13_SearchAndCompare()
+        public void SearchAndCompare()
         {
             SeqView v = V(1, 2, 3, 1, 2);
             Assert.Equal(3, v.indexOf(1, 1));
@@ -215,7 +215,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job14_FoldAndAggregate()
+        public void FoldAndAggregate()
         {
             SeqView v = V(1, 2, 3);
             Function2 minus = F2((a, b) => (int)a - (int)b);
@@ -246,7 +246,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job15_ConvertAndCopy()
+        public void ConvertAndCopy()
         {
             SeqView v = V(1, 2, 2);
             Assert.Equal("List(1, 2, 2)", v.toList().ToString());
@@ -280,7 +280,7 @@ namespace ScalaCollections.Tests
         }
 
         [Fact]
-        public void Job16_SequenceAsFunction()
+        public void SequenceAsFunction()
         {
             SeqView v = V(1, 2, 3);
             Function1 f = v;
